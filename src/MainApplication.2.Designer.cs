@@ -10,14 +10,12 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using Rimifier.Properties;
 using Rimifier.Support;
-using Rimifier.Functions;
 using Microsoft.VisualBasic;
 namespace Rimifier
 {

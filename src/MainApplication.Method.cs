@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using System.ComponentModel.Design;
 using System.Diagnostics.CodeAnalysis;
@@ -696,6 +697,321 @@ namespace Rimifier
         private void LookUpGeneral_PopupWindow_MouseLeave(object sender, EventArgs e)
         {
             DefaultToolTipControllerMain.DefaultController.HideHint();
+        }
+    }
+
+    // Event handlers
+    public partial class MainApplication : BaseForm
+    {
+        private const String PawnPath = "/Map/Things/Thing[@Class='Pawn']";
+        private const Int32 PawnFullHealth = 100;
+        private const Int32 WallFullHealth = 300;
+
+        private static readonly String[] SkillNames = { "Construction", "Growing", "Research", "Mining", "Shooting", "Melee", "Social", "Cooking", "Medicine", "Artistic", "Crafting" };
+
+        /// <summary>
+        /// The skill spins in the order of SkillNames.
+        /// </summary>
+        private SpinEdit[] SkillSpins
+        {
+            get
+            {
+                return new[] { this.SpinColonistSkill_Construction, this.SpinColonistSkill_Growing, this.SpinColonistSkill_Research, this.SpinColonistSkill_Mining, this.SpinColonistSkill_Shooting, this.SpinColonistSkill_Melee, this.SpinColonistSkill_Social, this.SpinColonistSkill_Cooking, this.SpinColonistSkill_Medicine, this.SpinColonistSkill_Artistic, this.SpinColonistSkill_Crafting };
+            }
+        }
+
+        private XmlDocument LoadSaveDocument()
+        {
+            XmlDocument xdoc = new XmlDocument();
+            xdoc.XmlResolver = null;
+            xdoc.Load(Properties.Settings.Default.SelectedSaveFilePath);
+            return xdoc;
+        }
+
+        private static List<XmlElement> Elements(XmlNode node, String xpath)
+        {
+            return node.SelectNodes(xpath).OfType<XmlElement>().ToList();
+        }
+
+        private static String ValueOf(XmlNode node, String xpath)
+        {
+            XmlNode found = node.SelectSingleNode(xpath);
+            return found != null ? found.InnerText : null;
+        }
+
+        private static Decimal ParseDecimal(String text, Decimal fallback)
+        {
+            Decimal value;
+            return Decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out value) ? value : fallback;
+        }
+
+        /// <summary>
+        /// A pawn is found by its own ID element, the one LoadColonists shows in the list.
+        /// </summary>
+        private static IEnumerable<XmlElement> PawnsWithId(XmlDocument xdoc, String colonistId)
+        {
+            return Elements(xdoc, PawnPath).Where(p => p["ID"] != null && p["ID"].InnerText == colonistId);
+        }
+
+        private static void Remove(XmlElement element)
+        {
+            element.ParentNode.RemoveChild(element);
+        }
+
+        /// <summary>
+        /// One edit of the save. The elements chosen by select are edited only after the file as it
+        /// is on disk has been written to the backup folder; then the save is overwritten, reload
+        /// refreshes what the form shows and the status bar reports the count. When nothing is
+        /// chosen, no backup is taken, the save is left as it is and the status bar says so.
+        /// </summary>
+        private void EditSave(String action, Func<XmlDocument, IEnumerable<XmlElement>> select, Action<XmlElement> edit, Action reload, String doneFormat, String noneText)
+        {
+            this.BarManagerMain_StatusBar_StaticItemReport.Caption = Properties.Resources.Basic_String_Status;
+            if (!this.CheckFileExistance())
+            {
+                return;
+            }
+
+            String tSaveFilePath = Properties.Settings.Default.SelectedSaveFilePath;
+            XmlDocument xdoc = this.LoadSaveDocument();
+            List<XmlElement> targets = select(xdoc).ToList();
+            if (targets.Count == 0)
+            {
+                this.BarManagerMain_StatusBar_StaticItemReport.Caption = String.Format("Status: {0} Save unchanged.", noneText);
+                return;
+            }
+
+            this.SaveFile(ref xdoc, tSaveFilePath.Replace(".rim", String.Format(".before.{0}.{1}.rim", action, DateTime.Now.ToOADate())));
+            targets.ForEach(edit);
+            xdoc.Save(tSaveFilePath);
+
+            if (reload != null)
+            {
+                reload();
+            }
+            this.BarManagerMain_StatusBar_StaticItemReport.Caption = String.Format(doneFormat, targets.Count);
+        }
+
+        private void ButtonBrowse_Click(object sender, EventArgs e)
+        {
+            this.BarManagerMain_StatusBar_StaticItemReport.Caption = Properties.Resources.Basic_String_Status;
+            this.OpenSaveFileDialog.InitialDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), Properties.Resources.RimWorldSaveFileLocation);
+            if (this.OpenSaveFileDialog.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
+
+            FileInfo fi = new FileInfo(this.OpenSaveFileDialog.FileName);
+            if (fi.Directory == null)
+            {
+                XtraMessageBox.Show(Properties.Resources.CouldnTLoadAnything, UtilityFunctions.AssemblyTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            Properties.Settings.Default.SelectedSaveFilePath = this.OpenSaveFileDialog.FileName;
+            Properties.Settings.Default.BackupSaveFilePath = fi.Directory.FullName + Properties.Resources.RimWorldSaveFileBackupLocation;
+            this.TextSavePath.Text = this.OpenSaveFileDialog.FileName;
+        }
+
+        private void ButtonLoad_Click(object sender, EventArgs e)
+        {
+            this.BarManagerMain_StatusBar_StaticItemReport.Caption = Properties.Resources.Basic_String_Status;
+            if (!this.CheckFileExistance())
+            {
+                this.BarManagerMain_StatusBar_StaticItemReport.Caption = Properties.Resources.Basic_String_Status_Loaded_Failed;
+                return;
+            }
+
+            XmlDocument xdoc = this.LoadSaveDocument();
+            this.TextSavePath.Text = Properties.Settings.Default.SelectedSaveFilePath;
+            this.TextGameVersion.Text = ValueOf(xdoc, "/Map/GameVersion") ?? String.Empty;
+            this.TextColonyName.Text = ValueOf(xdoc, "/Map/ColonyName") ?? String.Empty;
+            this.LoadResources();
+            this.LoadColonists();
+            this.BarManagerMain_StatusBar_StaticItemReport.Caption = Properties.Resources.Basic_String_Status_Loaded_Success;
+        }
+
+        private void SpinGeneric_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            SpinEdit spin = sender as SpinEdit;
+            if (spin == null || !(spin.Tag is ResourceTypesOld) || e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
+            {
+                return;
+            }
+
+            this.ReloadResource((ResourceTypesOld)spin.Tag);
+            if (File.Exists(Properties.Settings.Default.SelectedSaveFilePath))
+            {
+                this.BarManagerMain_StatusBar_StaticItemReport.Caption = String.Format("Status: {0} reloaded from the save.", spin.Tag);
+            }
+        }
+
+        private void ButtonSaveResources_Click(object sender, EventArgs e)
+        {
+            SpinEdit[] spins = { this.SpinMoney, this.SpinFood, this.SpinMetal, this.SpinMedicine, this.SpinShells, this.SpinMissiles };
+            this.EditSave("Resources",
+                xdoc => spins.Select(s => xdoc.SelectSingleNode("/Map/Resources/" + s.Tag) as XmlElement).Where(x => x != null),
+                x => x.InnerText = ((Int32)spins.First(s => s.Tag.ToString() == x.Name).Value).ToString(CultureInfo.InvariantCulture),
+                this.LoadResources,
+                "Status: {0} resource(s) written. Save modified.",
+                "the save has no resources to write.");
+        }
+
+        private void ListColonist_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            PawnListItem selectedPawn = this.ListColonist.SelectedItem as PawnListItem;
+            if (selectedPawn == null || !File.Exists(Properties.Settings.Default.SelectedSaveFilePath))
+            {
+                return;
+            }
+
+            XmlElement pawn = PawnsWithId(this.LoadSaveDocument(), selectedPawn.ColonistId).FirstOrDefault();
+            if (pawn == null)
+            {
+                this.BarManagerMain_StatusBar_StaticItemReport.Caption = "Status: the selected colonist is no longer in the save.";
+                return;
+            }
+
+            this.TextColonistID.Text = selectedPawn.ColonistId;
+            this.TextColonistName.Text = ValueOf(pawn, ".//CharacterName") ?? String.Empty;
+            this.TextColonistSex.Text = ValueOf(pawn, ".//Gender") ?? String.Empty;
+            this.SpinColonistAge.EditValue = ParseDecimal(ValueOf(pawn, ".//Age"), this.SpinColonistAge.Properties.MinValue);
+
+            List<XmlElement> traits = Elements(pawn, ".//Traits/TraitList/Trait/DefName");
+            this.ComboColonistTrait1.EditValue = traits.Count > 0 ? traits[0].InnerText : null;
+            this.ComboColonistTrait2.EditValue = traits.Count > 1 ? traits[1].InnerText : null;
+
+            List<Int32?> stories = Elements(pawn, ".//Story/StoryItems/Int32").Select(x => { Int32 id; return Int32.TryParse(x.InnerText, out id) ? id : (Int32?)null; }).ToList();
+            this.LookUpColonistChildhood.EditValue = stories.Count > 0 ? stories[0] : null;
+            this.LookUpColonistAdulthood.EditValue = stories.Count > 1 ? stories[1] : null;
+
+            XmlElement primary = pawn.SelectSingleNode(".//Equipment/Primary") as XmlElement;
+            this.LookUpColonistWeapon.EditValue = primary == null || primary.GetAttribute("IsNull") == "True" ? null : ValueOf(primary, "Def");
+
+            SpinEdit[] skillSpins = this.SkillSpins;
+            for (Int32 i = 0; i < SkillNames.Length; i++)
+            {
+                skillSpins[i].EditValue = ParseDecimal(ValueOf(pawn, ".//Skills/Level_" + SkillNames[i]), 0m);
+            }
+        }
+
+        private void SpinColonistSkill_All_EditValueChanged(object sender, EventArgs e)
+        {
+            if (this.SpinColonistSkill_All.EditValue == null)
+            {
+                return;
+            }
+
+            foreach (SpinEdit spin in this.SkillSpins)
+            {
+                spin.EditValue = this.SpinColonistSkill_All.EditValue;
+            }
+        }
+
+        private void ButtonSaveColonist_Click(object sender, EventArgs e)
+        {
+            this.UpdateColonist();
+        }
+
+        private void LookUpColonistWeapon_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Right)
+            {
+                this.LookUpColonistWeapon.EditValue = null;
+            }
+        }
+
+        /// <summary>
+        /// The copy gets a new number in every ID element, e.g. "Colonist1234" becomes
+        /// "Colonist482913", drawn so that it matches the digits of no ID already in the save.
+        /// </summary>
+        private void ButtonClone_Click(object sender, EventArgs e)
+        {
+            PawnListItem selectedPawn = this.ListColonist.SelectedItem as PawnListItem;
+            this.EditSave("Clone",
+                xdoc => selectedPawn == null ? Enumerable.Empty<XmlElement>() : PawnsWithId(xdoc, selectedPawn.ColonistId).Take(1),
+                pawn =>
+                {
+                    List<Int32> allId = new List<Int32>();
+                    foreach (XmlElement id in Elements(pawn.OwnerDocument, "//ID"))
+                    {
+                        Int32 digits;
+                        if (Int32.TryParse(new String(id.InnerText.Where(Char.IsDigit).ToArray()), out digits))
+                        {
+                            allId.Add(digits);
+                        }
+                    }
+
+                    XmlNode copy = pawn.ParentNode.AppendChild(pawn.CloneNode(true));
+                    foreach (XmlElement id in Elements(copy, ".//ID"))
+                    {
+                        Int32 newId = UtilityFunctions.ControlledNewId(allId, 100000, 999999);
+                        allId.Add(newId);
+                        id.InnerText = new String(id.InnerText.Where(c => !Char.IsDigit(c)).ToArray()) + newId;
+                    }
+                },
+                () => this.LoadColonists(),
+                "Status: colonist cloned with new IDs. Save modified.",
+                "no colonist selected, or it is no longer in the save.");
+        }
+
+        private void ButtonHealColonists_Click(object sender, EventArgs e)
+        {
+            this.EditSave("HealColonists",
+                xdoc => Elements(xdoc, String.Format("{0}[Team='Colonist']/Health[number(.) < {1}]", PawnPath, PawnFullHealth)),
+                x => x.InnerText = PawnFullHealth.ToString(CultureInfo.InvariantCulture),
+                null,
+                "Status: {0} colonist(s) healed. Save modified.",
+                "no wounded colonist found.");
+        }
+
+        private void ButtonWeakenRaidersBy_Click(object sender, EventArgs e)
+        {
+            String health = ((Int32)this.SpinWeakenRaidersBy.Value).ToString(CultureInfo.InvariantCulture);
+            this.EditSave("WeakenRaiders",
+                xdoc => Elements(xdoc, PawnPath + "[Team!='Colonist']/Health"),
+                x => x.InnerText = health,
+                null,
+                "Status: {0} raider(s) set to " + health + " health. Save modified.",
+                "no raider with a health value found.");
+        }
+
+        private void ButtonRemoveRaiders_Click(object sender, EventArgs e)
+        {
+            this.EditSave("RemoveRaiders", xdoc => Elements(xdoc, PawnPath + "[Team!='Colonist']"), Remove, null,
+                "Status: {0} raider(s) removed. Save modified.", "no raiders found.");
+        }
+
+        private void ButtonCorpse_Click(object sender, EventArgs e)
+        {
+            this.EditSave("RemoveCorpses", xdoc => Elements(xdoc, "/Map/Things/Thing[@Class='Corpse']"), Remove, null,
+                "Status: {0} corpse(s) removed. Save modified.", "no corpses found.");
+        }
+
+        private void ButtonFixWalls_Click(object sender, EventArgs e)
+        {
+            this.EditSave("RepairWalls",
+                xdoc => Elements(xdoc, String.Format("/Map/Things/Thing[Def='Wall']/Health[number(.) < {0}]", WallFullHealth)),
+                x => x.InnerText = WallFullHealth.ToString(CultureInfo.InvariantCulture),
+                null,
+                "Status: {0} wall(s) repaired. Save modified.",
+                "no damaged walls found.");
+        }
+
+        private void ButtonCleanup_Click(object sender, EventArgs e)
+        {
+            this.EditSave("Cleanup", xdoc => Elements(xdoc, "/Map/Things/Thing[Def='Blood' or Def='Dirt']"), Remove, null,
+                "Status: {0} blood and dirt thing(s) removed. Save modified.", "no blood or dirt found.");
+        }
+
+        private void BarManagerMain_StatusBar_ButtonPaypal_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            UtilityFunctions.OpenDonationLink();
+        }
+
+        private void BarManagerMain_StatusBar_ButtonAbout_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            UtilityFunctions.ShowAbout(this);
         }
     }
 }

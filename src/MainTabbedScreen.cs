@@ -30,6 +30,11 @@ namespace Rimifier
         {
             InitializeComponent();
             GridZones.DataSource = new List<ZoneList>();
+
+            // The older editor lives on as the Basics page.
+            var basics = new MainApplication { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Dock = DockStyle.Fill, AutoScroll = true };
+            XtraTabMainPage03BasicsLayoutControl.Controls.Add(basics);
+            basics.Show();
         }
 
         /// <summary>
@@ -180,30 +185,14 @@ namespace Rimifier
             }
         }
 
-        /// <summary>
-        /// The item name is filled with percent-encoded characters so it can go straight into the
-        /// query string, then opened with the shell's default handler.
-        /// </summary>
         private void BarManagerMain_StatusBar_ButtonPaypal_ItemClick(object sender, ItemClickEventArgs e)
         {
-            const string item01 = "Donate{0}something{1}{0}Not{0}that{0}it{0}is{0}required{0}but{0}if{0}you{0}don{2}t{0}mind{3}{0}" +
-                                  "then{0}I{0}definitely{0}don{2}t{0}either{4}";
-            var item02 = string.Format(item01, "%20", "%2E", "%B4", "%2C", "%21");
-
-            var urlLink = "https://www.paypal.com/cgi-bin/webscr?cmd=_donations&business={0}&lc={1}&item_name={2}&" +
-                            "currency_code={3}&bn=PP%2dDonationsBF";
-
-            var command1 = string.Format(urlLink, "donations@mail.example", "US", item02, "USD");
-
-            var item00 = "";
-            item00 = item00 + command1;
-            Process.Start(item00);
+            UtilityFunctions.OpenDonationLink();
         }
 
         private void BarManagerMain_StatusBar_ButtonAbout_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var objAbout = new AboutApp();
-            objAbout.ShowDialog(this);
+            UtilityFunctions.ShowAbout(this);
         }
 
         private void ButtonLoad_Click(object sender, EventArgs e)
@@ -285,7 +274,7 @@ namespace Rimifier
         private void ButtonSaveZone_Click(object sender, EventArgs e)
         {
             var thisZoneList = GridZones.DataSource as ZoneList;
-            var enumerableList = thisZoneList as Zone[] ?? thisZoneList.ToArray();
+            var enumerableList = thisZoneList.ToArray();
             if (enumerableList.Any())
             {
                 if (

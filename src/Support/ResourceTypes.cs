@@ -3,7 +3,7 @@ namespace Rimifier.Support
     /// <summary>
     /// Values follow declaration order from zero; reordering changes their numbers.
     /// </summary>
-    public enum ResourceTypes
+    public enum ResourceTypesOld
     {
         Money,
         Food,

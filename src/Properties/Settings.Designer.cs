@@ -1,0 +1,29 @@
+namespace Rimifier.Properties
+{
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
+    {
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+
+        public static Settings Default
+        {
+            get { return defaultInstance; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SelectedSaveFilePath
+        {
+            get { return ((string)(this["SelectedSaveFilePath"])); }
+            set { this["SelectedSaveFilePath"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BackupSaveFilePath
+        {
+            get { return ((string)(this["BackupSaveFilePath"])); }
+            set { this["BackupSaveFilePath"] = value; }
+        }
+    }
+}
