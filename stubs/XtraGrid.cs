@@ -4,11 +4,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -32,7 +32,7 @@ namespace DevExpress.XtraGrid
     {
         public const int InvalidRowHandle = int.MinValue;
         readonly DataGridView master, detail;
-        readonly Panel detailPanel = new Panel { Dock = DockStyle.Bottom, Height = 110, Visible = false };
+        readonly Panel detailPanel = new Panel { Dock = DockStyle.Bottom, Visible = false };
         readonly Label detailCaption = new Label { Dock = DockStyle.Top, Height = 20, TextAlign = ContentAlignment.MiddleLeft, BackColor = Color.FromArgb(221, 228, 240) };
         readonly Splitter splitter = new Splitter { Dock = DockStyle.Bottom, Height = 4, Visible = false };
         object dataSource;
@@ -43,8 +43,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
-            // Own binding context: otherwise the first list control (an editor's combo) added inside creates one
-            // lazily, and the grids (Mono) reset their current cell when it appears.
+            // Own binding context: else the first combo put inside creates one lazily and Mono's grids lose their current cell.
             BindingContext = new BindingContext();
             master = CreateGrid();
             detail = CreateGrid();
@@ -56,6 +55,7 @@ namespace DevExpress.XtraGrid
             Size = new Size(400, 250);
         }
 
+        /// <summary>An IList (e.g. a BindingSource), an IListSource or null.</summary>
         public object DataSource { get { return dataSource; } set { dataSource = value; if (!initializing) Rebind(); } }
         public BaseView MainView
         {
@@ -66,28 +66,17 @@ namespace DevExpress.XtraGrid
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public object MenuManager { get; set; }
-        /// <summary>The grid that paints MainView's rows.</summary>
+        /// <summary>The grid painting MainView's rows.</summary>
         public DataGridView MasterGrid { get { return master; } }
-        /// <summary>The grid that paints the detail level's rows (inside a panel shown below the master rows).</summary>
+        /// <summary>The grid painting the detail level's rows, in a panel below the master rows.</summary>
         public DataGridView DetailGrid { get { return detail; } }
-        /// <summary>The level template currently listing the focused master row's relation, or null when hidden.</summary>
+        /// <summary>The level template now listing the focused master row's relation; null when no detail is shown.</summary>
         public GridView DetailView { get { return detailPanel.Visible ? detail.Tag as GridView : null; } }
 
         public void BeginInit() { initializing = true; }
         public void EndInit() { initializing = false; Rebind(); }
 
-        public void RefreshDataSource() { var v = mainView as GridView; if (v != null) v.RefreshData(); UpdateDetail(true); }
-
-        internal static IList ResolveList(object ds)
-        {
-            if (ds == null || ds is string) return null;
-            var src = ds as IListSource;
-            if (src != null) return src.GetList();
-            var list = ds as IList;
-            if (list != null) return list;
-            var en = ds as IEnumerable;
-            return en != null ? new ArrayList(en.Cast<object>().ToArray()) : null;
-        }
+        internal static IList ResolveList(object ds) { var src = ds as IListSource; return src != null ? src.GetList() : ds as IList; }
 
         void Rebind()
         {
@@ -174,14 +163,13 @@ namespace DevExpress.XtraGrid
             return g;
         }
 
-        /// <summary>Shares the width among the columns by FillWeight (AutoSizeColumnsMode.Fill makes Mono scroll sideways).</summary>
+        // Columns share the width equally (AutoSizeColumnsMode.Fill makes Mono scroll sideways and loop on its scroll bars).
         internal static void FitColumns(DataGridView g)
         {
             var cols = g.Columns.Cast<DataGridViewColumn>().ToList();
             int w = g.ClientSize.Width - (g.RowHeadersVisible ? g.RowHeadersWidth : 0) - 2;
             if (g.ColumnHeadersHeight + g.RowCount * g.RowTemplate.Height > g.ClientSize.Height) w -= SystemInformation.VerticalScrollBarWidth;
-            float total = cols.Sum(c => c.FillWeight), done = 0;
-            foreach (var c in cols) { int x = (int)(w * (done + c.FillWeight) / total) - (int)(w * done / total); done += c.FillWeight; c.Width = Math.Max(c.MinimumWidth, x); }
+            for (int i = 0; i < cols.Count; i++) cols[i].Width = Math.Max(cols[i].MinimumWidth, w * (i + 1) / cols.Count - w * i / cols.Count);
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -205,21 +193,17 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class RowCellCustomDrawEventArgs : EventArgs
     {
-        public RowCellCustomDrawEventArgs(int rowHandle, GridColumn column, object cellValue, string displayText,
-            AppearanceObject appearance, Rectangle bounds, Graphics graphics)
+        public RowCellCustomDrawEventArgs(int rowHandle, GridColumn column, object cellValue, string displayText, AppearanceObject appearance, Rectangle bounds)
         {
-            RowHandle = rowHandle; Column = column; CellValue = cellValue; DisplayText = displayText;
-            Appearance = appearance; Bounds = bounds; Graphics = graphics;
+            RowHandle = rowHandle; Column = column; CellValue = cellValue; DisplayText = displayText; Appearance = appearance; Bounds = bounds;
         }
         public int RowHandle { get; }
         public GridColumn Column { get; }
         public object CellValue { get; }
         public string DisplayText { get; set; }
+        /// <summary>Colours the cell is painted with after the handlers ran (BackColor, ForeColor, Font).</summary>
         public AppearanceObject Appearance { get; }
         public Rectangle Bounds { get; }
-        public Graphics Graphics { get; }
-        /// <summary>Set when the handler painted the cell itself; nothing else is then drawn.</summary>
-        public bool Handled { get; set; }
     }
 
     public abstract class BaseView : Component, ISupportInitialize
@@ -252,20 +236,13 @@ namespace DevExpress.XtraGrid.Columns
         }
         public bool Visible { get { return visible; } set { visible = value; if (!value) visibleIndex = -1; } }
         public int VisibleIndex { get { return visibleIndex; } set { visibleIndex = value < 0 ? -1 : value; visible = value >= 0; } }
-        public int Width { get; set; }
         public RepositoryItem ColumnEdit { get; set; }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
-        public GridView View { get; internal set; }
     }
 
-    public class GridColumnCollection : Collection<GridColumn>
+    public class GridColumnCollection : List<GridColumn>
     {
-        readonly GridView view;
-        public GridColumnCollection(GridView view) { this.view = view; }
-        public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName); } }
-        public GridColumn ColumnByFieldName(string fieldName) { return this.FirstOrDefault(c => c.FieldName == fieldName); }
-        public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
-        protected override void InsertItem(int index, GridColumn item) { item.View = view; base.InsertItem(index, item); }
+        public GridColumn ColumnByFieldName(string fieldName) { return Find(c => c.FieldName == fieldName); }
     }
 }
 
@@ -278,13 +255,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableGroupPanelMenu { get; set; } = true;
     }
     public class GridOptionsView { public bool EnableAppearanceEvenRow { get; set; } public bool ShowGroupPanel { get; set; } = true; }
-
     public class GridOptionsBehavior
     {
         public DefaultBoolean AllowAddRows { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean AllowDeleteRows { get; set; } = DefaultBoolean.Default;
         public bool Editable { get; set; } = true;
-        public bool ReadOnly { get; set; }
     }
 
     public class GridView : BaseView
@@ -298,30 +273,28 @@ namespace DevExpress.XtraGrid.Views.Grid
         GridColumn editCol;
         object editOriginal;
 
-        public GridView() { Columns = new GridColumnCollection(this); }
-
-        public GridColumnCollection Columns { get; private set; }
+        public GridColumnCollection Columns { get; } = new GridColumnCollection();
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
         public event RowCellCustomDrawEventHandler CustomDrawCell;
 
-        /// <summary>The rows this view shows (for a detail level: the focused master row's relation list).</summary>
+        /// <summary>The rows shown (for a detail level: the focused master row's relation list).</summary>
         public object DataSource { get { return list; } }
         public int RowCount { get { return list == null ? 0 : list.Count; } }
         public List<GridColumn> VisibleColumns
         {
             get { return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex).ToList(); }
         }
-        /// <summary>The editor opened by ShowEditor (created by the column's ColumnEdit.CreateEditor()), or null.</summary>
+        /// <summary>The editor ShowEditor or a click opened (from the column's ColumnEdit.CreateEditor()), or null.</summary>
         public BaseEdit ActiveEditor { get { return editor; } }
 
         public int FocusedRowHandle
         {
             get
             {
-                if (grid != null && grid.Tag == this && grid.CurrentCell != null && grid.CurrentCell.RowIndex < RowCount) return grid.CurrentCell.RowIndex;
-                return RowCount > 0 ? 0 : GridControl.InvalidRowHandle;
+                var c = grid != null && grid.Tag == this ? grid.CurrentCell : null;
+                return c != null && c.RowIndex < RowCount ? c.RowIndex : RowCount > 0 ? 0 : GridControl.InvalidRowHandle;
             }
             set { SetFocus(value, FocusedColumn); }
         }
@@ -339,8 +312,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void SetFocus(int row, GridColumn col)
         {
             int ci = Math.Max(0, shown.IndexOf(col));
-            if (grid == null || row < 0 || row >= grid.RowCount || ci >= grid.ColumnCount) return;
-            grid.CurrentCell = grid[ci, row];
+            if (grid != null && grid.Tag == this && row >= 0 && row < grid.RowCount && ci < grid.ColumnCount) grid.CurrentCell = grid[ci, row];
         }
 
         public object GetRow(int rowHandle) { return list != null && rowHandle >= 0 && rowHandle < list.Count ? list[rowHandle] : null; }
@@ -348,7 +320,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column.FieldName); }
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) { return DisplayText(column, GetRowCellValue(rowHandle, column)); }
 
-        /// <summary>Writes value to the row object's property, converting it to the property type (e.g. decimal to int).</summary>
+        /// <summary>Writes value to the row object's property, converted to its type (e.g. decimal to int); ignored if it cannot be.</summary>
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             var item = GetRow(rowHandle);
@@ -369,7 +341,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.Invalidate();
         }
 
-        /// <summary>Opens the focused cell's editor (see FocusedRowHandle / FocusedColumn).</summary>
+        /// <summary>Opens the editor of the focused cell (FocusedRowHandle, FocusedColumn) as a click on it does.</summary>
         public void ShowEditor() { StartEdit(FocusedRowHandle, shown.IndexOf(FocusedColumn)); }
 
         /// <summary>Writes the active editor's value to the row and removes the editor.</summary>
@@ -392,11 +364,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 SetRowCellValue(editRow, editCol, v);
         }
 
-        static void CommitText(Control c) // Mono's NumericUpDown keeps typed text unparsed when focus leaves by mouse
+        static void CommitText(Control c) // Mono's NumericUpDown leaves typed text unparsed when focus leaves by mouse
         {
             foreach (Control x in c.Controls)
             {
-                if (x is UpDownBase) typeof(UpDownBase).GetMethod("ValidateEditText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(x, null);
+                if (x is UpDownBase) typeof(UpDownBase).GetMethod("ValidateEditText", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(x, null);
                 CommitText(x);
             }
         }
@@ -415,13 +387,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (grid != null) { if (hadFocus) grid.Focus(); grid.Invalidate(); }
         }
 
-        internal void CancelEditor()
-        {
-            if (editor == null) return;
-            editor.EditValueChanged -= OnEditValueChanged;
-            SetRowCellValue(editRow, editCol, editOriginal);
-            HideEditor();
-        }
+        internal void CancelEditor() { if (editor == null) return; SetRowCellValue(editRow, editCol, editOriginal); HideEditor(); }
 
         static PropertyDescriptor Prop(object item, string field) { return item == null || field == null ? null : TypeDescriptor.GetProperties(item)[field]; }
         internal static object ReadValue(object item, string field) { var pd = Prop(item, field); return pd == null ? null : pd.GetValue(item); }
@@ -439,7 +405,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 var s = value as string;
                 if (t == typeof(string)) result = Convert.ToString(value, CultureInfo.CurrentCulture);
                 else if (s != null) result = TypeDescriptor.GetConverter(t).ConvertFromString(null, CultureInfo.CurrentCulture, s.Trim());
-                else if (t.IsEnum) result = Enum.ToObject(t, value);
                 else if (value is IConvertible && typeof(IConvertible).IsAssignableFrom(t)) result = Convert.ChangeType(value, t, CultureInfo.CurrentCulture);
                 else result = TypeDescriptor.GetConverter(t).ConvertFrom(value);
                 return result != null || !t.IsValueType;
@@ -455,7 +420,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         bool CanEdit(GridColumn c, int row)
         {
-            if (c == null || !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly) return false;
+            if (c == null || !OptionsBehavior.Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly) return false;
             var pd = Prop(GetRow(row), c.FieldName);
             return pd != null && !pd.IsReadOnly;
         }
@@ -465,13 +430,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             HideEditor();
             list = l;
             grid = g;
-            if (Columns.Count == 0 && l != null)
-            {
-                int i = 0;
-                foreach (PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(l))
-                    if (pd.PropertyType == typeof(string) || !typeof(IEnumerable).IsAssignableFrom(pd.PropertyType))
-                        Columns.Add(new GridColumn { FieldName = pd.Name, VisibleIndex = i++ });
-            }
             var cols = VisibleColumns;
             var key = string.Join("\n", cols.Select(c => c.Caption + "\t" + (c.ColumnEdit != null) + CanEdit(c, 0)));
             g.RowCount = 0;
@@ -485,7 +443,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     g.Columns.Add(new DataGridViewTextBoxColumn
                     {
                         HeaderText = c.Caption, Name = c.Name ?? c.FieldName, SortMode = DataGridViewColumnSortMode.NotSortable,
-                        ReadOnly = c.ColumnEdit != null || !CanEdit(c, 0), FillWeight = c.Width > 0 ? c.Width : 100,
+                        ReadOnly = c.ColumnEdit != null || !CanEdit(c, 0),
                     });
             }
             if (shown.Count > 0 && l != null && l.Count > 0)
@@ -498,7 +456,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         internal string CellText(int row, int col) { return col >= 0 && col < shown.Count ? GetRowCellDisplayText(row, shown[col]) : ""; }
-
         internal void SetCell(int row, int col, object value) { if (col >= 0 && col < shown.Count && CanEdit(shown[col], row)) SetRowCellValue(row, shown[col], value); }
 
         internal void OnCurrentCellChanged()
@@ -528,16 +485,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             ed.Focus();
         }
 
-        void OnEditValueChanged(object sender, EventArgs e)
-        {
-            if (sender == editor) SetRowCellValue(editRow, editCol, editor.EditValue);
-        }
+        void OnEditValueChanged(object sender, EventArgs e) { if (sender == editor) SetRowCellValue(editRow, editCol, editor.EditValue); }
 
         void OnEditorLeave(object sender, EventArgs e)
         {
             var ed = sender as BaseEdit;
             if (grid == null || !grid.IsHandleCreated) return;
-            // Closed only when focus moved to another control of this form (not to a drop-down window).
+            // Closed only when focus went to another control of this form (not to a drop-down window).
             grid.BeginInvoke((Action)(() =>
             {
                 var form = grid.FindForm();
@@ -557,27 +511,18 @@ namespace DevExpress.XtraGrid.Views.Grid
                 : OptionsView.EnableAppearanceEvenRow && e.RowIndex % 2 == 1 ? Color.FromArgb(243, 245, 250) : grid.DefaultCellStyle.BackColor;
             var app = new AppearanceObject { BackColor = back, ForeColor = SystemColors.ControlText, Font = grid.Font };
             var r = e.CellBounds;
-            var args = new RowCellCustomDrawEventArgs(e.RowIndex, col, value, DisplayText(col, value), app, r, e.Graphics);
+            var args = new RowCellCustomDrawEventArgs(e.RowIndex, col, value, DisplayText(col, value), app, r);
             var h = CustomDrawCell;
             if (h != null) h(this, args);
             e.Handled = true;
-            if (args.Handled) return;
             var gr = e.Graphics;
-            var state = gr.Save();
-            int top = grid.ColumnHeadersVisible ? grid.ColumnHeadersHeight : 0, left = grid.RowHeadersVisible ? grid.RowHeadersWidth : 0;
-            gr.SetClip(Rectangle.Intersect(r, new Rectangle(left, top, grid.ClientSize.Width - left, grid.ClientSize.Height - top)));
             using (var b = new SolidBrush(grid.DefaultCellStyle.BackColor)) gr.FillRectangle(b, r);
             using (var b = new SolidBrush(app.BackColor)) gr.FillRectangle(b, r);
             bool number = value is int || value is long || value is decimal || value is double || value is float || value is short;
             TextRenderer.DrawText(gr, args.DisplayText ?? "", app.Font ?? grid.Font, new Rectangle(r.X + 3, r.Y, r.Width - 6, r.Height - 1), app.ForeColor,
                 TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix
                 | (number ? TextFormatFlags.Right : TextFormatFlags.Left));
-            using (var p = new Pen(grid.GridColor))
-            {
-                gr.DrawLine(p, r.Left, r.Bottom - 1, r.Right - 1, r.Bottom - 1);
-                gr.DrawLine(p, r.Right - 1, r.Top, r.Right - 1, r.Bottom - 1);
-            }
-            gr.Restore(state);
+            using (var p = new Pen(grid.GridColor)) gr.DrawLines(p, new[] { new Point(r.Left, r.Bottom - 1), new Point(r.Right - 1, r.Bottom - 1), new Point(r.Right - 1, r.Top) });
         }
     }
 }

@@ -107,7 +107,7 @@ namespace Rimifier.Tests
             LoadSave(DialogResult.OK);
             var args = new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs(
                 0, Harness.Get<DevExpress.XtraGrid.Columns.GridColumn>(_screen, "GridZones_ViewZones_ColColor"), Zones()[0].Color,
-                Zones()[0].Color, new DevExpress.Utils.AppearanceObject(), System.Drawing.Rectangle.Empty, null);
+                Zones()[0].Color, new DevExpress.Utils.AppearanceObject(), System.Drawing.Rectangle.Empty);
 
             Harness.Call(_screen, "GridZones_ViewMain_CustomDrawCell", _screen, args);
 
