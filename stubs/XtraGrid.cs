@@ -122,7 +122,7 @@ namespace DevExpress.XtraGrid
             dv.Bind(detail, ResolveList(GridView.ReadValue(item, node.RelationName)));
             if (!detailPanel.Visible)
             {
-                detailPanel.Height = Math.Max(80, Height * 2 / 5);
+                detailPanel.Height = Math.Max(80, Height / 2);
                 detailPanel.Visible = splitter.Visible = true;
             }
         }
