@@ -55,8 +55,14 @@ namespace Rimifier.Tests
         private void LoadSave(DialogResult answer)
         {
             Harness.Get<OpenFileDialog>(_screen, "OpenSaveFileDialog").FileName = _save;
-            var answered = Harness.Answering(() => Harness.Call(_screen, "ButtonLoad_Click", _screen, EventArgs.Empty), answer);
+            var answered = Harness.Answering(() => Harness.Get<SimpleButton>(_screen, "ButtonLoad").PerformClick(), answer);
             Assert.That(answered, Has.Count.EqualTo(1));
+        }
+
+        private void SaveZones()
+        {
+            Harness.Get<XtraTabControl>(_screen, "XtraTabMain").SelectedTabPage = Harness.Get<XtraTabPage>(_screen, "XtraTabMainPage02Zones");
+            Harness.Get<SimpleButton>(_screen, "ButtonSaveZone").PerformClick();
         }
 
         private XElement Thing(XDocument save, string pos)
@@ -115,17 +121,15 @@ namespace Rimifier.Tests
         }
 
         [Test]
-        public void DeleteButtonClearsTheSquaresResourceAndOtherButtonsDoNot()
+        public void DeleteButtonClearsTheResourceAndTheListButtonDoesNot()
         {
             var combo = (ComboBoxEdit)Harness.Get<RepositoryItemComboBox>(_screen, "GridZones_ViewZonesSquares_ColSittingResource_RepositoryItemCombo").CreateEditor();
             combo.EditValue = combo.Properties.Items[0];
 
-            Harness.Call(_screen, "GridZones_ViewZonesSquares_ColSittingResource_RepositoryItemCombo_ButtonClick",
-                         combo, new ButtonPressedEventArgs(new EditorButton(ButtonPredefines.Combo)));
+            combo.PerformClick(combo.Properties.Buttons.Single(b => b.Kind == ButtonPredefines.Combo));
             Assert.That(combo.EditValue, Is.Not.Null);
 
-            Harness.Call(_screen, "GridZones_ViewZonesSquares_ColSittingResource_RepositoryItemCombo_ButtonClick",
-                         combo, new ButtonPressedEventArgs(new EditorButton(ButtonPredefines.Delete)));
+            combo.PerformClick(combo.Properties.Buttons.Single(b => b.Kind == ButtonPredefines.Delete));
             Assert.That(combo.EditValue, Is.Null);
         }
 
@@ -136,7 +140,7 @@ namespace Rimifier.Tests
             Zones()[1].Name = Zones()[0].Name;
             var before = File.ReadAllText(_save);
 
-            var answered = Harness.Answering(() => Harness.Call(_screen, "ButtonSaveZone_Click", _screen, EventArgs.Empty), DialogResult.OK);
+            var answered = Harness.Answering(SaveZones, DialogResult.OK);
 
             Assert.That(answered, Has.Count.EqualTo(1));
             Assert.That(File.ReadAllText(_save), Is.EqualTo(before));
@@ -160,7 +164,7 @@ namespace Rimifier.Tests
             var clearedThing = Thing(XDocument.Load(_save), clearedSquare.Positon).ToString();
             clearedSquare.SittingResource = null;
 
-            Harness.Call(_screen, "ButtonSaveZone_Click", _screen, EventArgs.Empty);
+            SaveZones();
 
             var save = XDocument.Load(_save);
             var savedZone = save.Root.Element("ZoneManager").Element("AllZones").Elements("Zone").First();
@@ -189,7 +193,7 @@ namespace Rimifier.Tests
             Process.Start("chmod", "+x \"" + opener + "\"").WaitForExit();
             Environment.SetEnvironmentVariable("PATH", folder + ":" + Environment.GetEnvironmentVariable("PATH"));
 
-            Harness.Call(_screen, "BarManagerMain_StatusBar_ButtonPaypal_ItemClick", _screen, null);
+            Harness.Get<BarButtonItem>(_screen, "BarManagerMain_StatusBar_ButtonPaypal").PerformClick();
 
             for (var i = 0; i < 100 && !File.Exists(opened); i++)
                 Thread.Sleep(50);
@@ -199,7 +203,7 @@ namespace Rimifier.Tests
         [Test]
         public void AboutOpensTheAboutDialog()
         {
-            var answered = Harness.Answering(() => Harness.Call(_screen, "BarManagerMain_StatusBar_ButtonAbout_ItemClick", _screen, null), DialogResult.OK);
+            var answered = Harness.Answering(() => Harness.Get<BarButtonItem>(_screen, "BarManagerMain_StatusBar_ButtonAbout").PerformClick(), DialogResult.OK);
 
             Assert.That(answered.Single(), Is.InstanceOf<AboutApp>());
         }
