@@ -583,6 +583,7 @@ namespace Rimifier
                             }
                             else
                             {
+                                xE.RemoveAttribute("IsNull");
                                 xE.InnerXml = GenerateWeaponsSectionXml(this.LookUpColonistWeapon.EditValue);
                             }
                         }

@@ -175,6 +175,21 @@ namespace Rimifier.Tests
             Assert.That(Backups(), Is.EqualTo(1));
         }
 
+        [Test]
+        public void GivingAnUnarmedColonistAWeaponKeepsItAfterSave()
+        {
+            LoadAndSelect("Colonist2468");
+            Field<LookUpEdit>("LookUpColonistWeapon").EditValue = "Gun_Shotgun";
+
+            Click("ButtonSaveColonist");
+            LoadAndSelect("Colonist2468");
+
+            var primary = Pawn("Colonist2468").Element("Equipment").Element("Primary");
+            Assert.That(primary.Attribute("IsNull"), Is.Null);
+            Assert.That(primary.Element("Def").Value, Is.EqualTo("Gun_Shotgun"));
+            Assert.That(Field<LookUpEdit>("LookUpColonistWeapon").EditValue, Is.EqualTo("Gun_Shotgun"));
+        }
+
         [TestCase(false, "Sam")]
         [TestCase(true, "")]
         public void SavingAColonistIsRefusedWithoutSelectionOrName(bool selected, string name)
