@@ -263,7 +263,12 @@ namespace DevExpress.XtraEditors
             return Properties.Fix(d);
         }
 
-        protected override void OnInnerTextEdited() { }
+        /// <summary>Typed text that parses becomes the value at once; other text changes nothing.</summary>
+        protected override void OnInnerTextEdited()
+        {
+            decimal d;
+            if (decimal.TryParse(Spin.Text, NumberStyles.Number, CultureInfo.CurrentCulture, out d)) SetEditValue(d, false);
+        }
 
         protected override void OnPropertiesChanged()
         {

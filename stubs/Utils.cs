@@ -85,8 +85,11 @@ namespace DevExpress.Utils
     /// <summary>Shows hints: controls bound to it get a hover tooltip, and ShowHint puts a tooltip at the mouse.</summary>
     public class ToolTipController : Component
     {
+        /// <summary>A hint shown by ShowHint hides by itself after this many milliseconds.</summary>
+        const int AutoPopDelay = 5000;
         ToolTip hoverTip;
         HintWindow hint;
+        Timer autoPop;
         public ToolTipController() { }
         public ToolTipController(IContainer container) { if (container != null) container.Add(this); }
         public bool AllowHtmlText { get; set; }
@@ -107,8 +110,15 @@ namespace DevExpress.Utils
             int y = p.Y + 20 + hint.Height > area.Bottom ? p.Y - hint.Height - 4 : p.Y + 20;
             hint.Location = new Point(x, y);
             if (!hint.Visible) hint.Show(); else hint.Invalidate(true);
+            if (autoPop == null) { autoPop = new Timer { Interval = AutoPopDelay }; autoPop.Tick += (s, e) => HideHint(); }
+            autoPop.Stop();
+            autoPop.Start();
         }
-        public void HideHint() { if (hint != null && !hint.IsDisposed && hint.Visible) hint.Hide(); }
+        public void HideHint()
+        {
+            if (autoPop != null) autoPop.Stop();
+            if (hint != null && !hint.IsDisposed && hint.Visible) hint.Hide();
+        }
 
         /// <summary>Gives a control a hover tooltip (title on the first line); empty text removes it.</summary>
         public void SetToolTip(Control control, string title, string text)
@@ -121,7 +131,7 @@ namespace DevExpress.Utils
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) { if (hint != null) hint.Dispose(); if (hoverTip != null) hoverTip.Dispose(); }
+            if (disposing) { if (hint != null) hint.Dispose(); if (hoverTip != null) hoverTip.Dispose(); if (autoPop != null) autoPop.Dispose(); }
             base.Dispose(disposing);
         }
 

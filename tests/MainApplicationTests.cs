@@ -151,7 +151,7 @@ namespace Rimifier.Tests
             Assert.That(Field<SpinEdit>("SpinColonistSkill_Crafting").Value, Is.EqualTo(10m));
             Assert.That(Field<SpinEdit>("SpinColonistSkill_Medicine").Value, Is.EqualTo(9m));
 
-            Field<SpinEdit>("SpinColonistSkill_All").Value = 12;
+            Field<SpinEdit>("SpinColonistSkill_All").Controls.OfType<NumericUpDown>().Single().Controls.OfType<TextBox>().Single().Text = "12";
 
             Assert.That(new[] { "Construction", "Growing", "Research", "Mining", "Shooting", "Melee", "Social", "Cooking", "Medicine", "Artistic", "Crafting" }
                             .Select(s => Field<SpinEdit>("SpinColonistSkill_" + s).Value), Is.All.EqualTo(12m));
