@@ -274,6 +274,7 @@ namespace Rimifier
         private void ButtonSaveZone_Click(object sender, EventArgs e)
         {
             var thisZoneList = GridZones.DataSource as ZoneList;
+            if (thisZoneList == null) return;
             var enumerableList = thisZoneList.ToArray();
             if (enumerableList.Any())
             {
@@ -289,6 +290,7 @@ namespace Rimifier
             
 
             var mainSaveFileAsXml = UtilityFunctions.GetMainSaveFileAsXml();
+            if (mainSaveFileAsXml == null) return;
 
             UtilityFunctions.BackupSaveFile("ZoneManager");
 
@@ -315,13 +317,13 @@ namespace Rimifier
                                                         .SingleOrDefault();
                     if (targetNewResourceCheck != null)
                     {
-                        var targetOldResourceCheck = mainSaveFileAsXml.Descendants().Where(x => (x.Name == "Pos") && (x.Value == ((XElement)targetNewResourceCheck).Value));
+                        var targetOldResourceCheck = mainSaveFileAsXml.Descendants().Where(x => (x.Name == "Pos") && (x.Value == ((XElement)targetNewResourceCheck).Value) && x.Parent.Attributes().Any(y => y.Value == "ThingResource"));
 
                         if (targetOldResourceCheck == null)
                             continue;
 
-                        // The element holding the first Pos with this value anywhere in the save
-                        // is treated as the resource to overwrite.
+                        // The ThingResource holding the first Pos with this value is the resource
+                        // to overwrite; other things on the square, such as filth, are left alone.
                         var targetOldResourceElement = targetOldResourceCheck.First().Ancestors().First();
 
                         targetOldResourceElement.SetElementValue("Def", localSittingResource.Def);

@@ -220,6 +220,7 @@ namespace Rimifier.Tests
             Assert.That(clone.Descendants("ID").Select(i => i.Value), Has.None.AnyOf(oldIds.ToArray()));
             Assert.That(clone.Element("ID").Value, Does.Match("^Colonist[0-9]{6}$"));
             Assert.That(Field<ListBoxControl>("ListColonist").Items, Has.Count.EqualTo(3));
+            Assert.That(UtilityFunctions.ControlledNewId(new System.Collections.Generic.List<int> { 5, 6 }, 5, 8), Is.EqualTo(7));
         }
 
         [Test]

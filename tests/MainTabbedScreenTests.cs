@@ -54,6 +54,7 @@ namespace Rimifier.Tests
 
         private void LoadSave(DialogResult answer)
         {
+            Harness.Get<XtraTabControl>(_screen, "XtraTabMain").SelectedTabPage = Harness.Get<XtraTabPage>(_screen, "XtraTabMainPage01General");
             Harness.Get<OpenFileDialog>(_screen, "OpenSaveFileDialog").FileName = _save;
             var answered = Harness.Answering(() => Harness.Get<SimpleButton>(_screen, "ButtonLoad").PerformClick(), answer);
             Assert.That(answered, Has.Count.EqualTo(1));
@@ -67,7 +68,7 @@ namespace Rimifier.Tests
 
         private XElement Thing(XDocument save, string pos)
         {
-            return save.Root.Element("Things").Elements("Thing").Single(t => (string)t.Element("Pos") == pos);
+            return save.Root.Element("Things").Elements("Thing").Single(t => (string)t.Element("Pos") == pos && (string)t.Attribute("Class") != "Filth");
         }
 
         [Test]
@@ -148,6 +149,19 @@ namespace Rimifier.Tests
         }
 
         [Test]
+        public void SaveZoneWithNoZonesLoadedOrTheSaveGoneWritesNothing()
+        {
+            Assert.That(Harness.Answering(SaveZones, DialogResult.OK), Is.Empty);
+
+            LoadSave(DialogResult.OK);
+            File.Delete(_save);
+            Assert.That(Harness.Answering(SaveZones, DialogResult.OK, DialogResult.OK), Has.Count.EqualTo(1));
+            Assert.That(Harness.Answering(() => Support.UtilityFunctions.BackupSaveFile("ZoneManager"), DialogResult.OK, DialogResult.OK), Has.Count.EqualTo(1));
+            Assert.That(File.Exists(_save), Is.False);
+            Assert.That(Directory.GetFiles(Properties.Settings.Default.BackupSaveFilePath), Is.Empty);
+        }
+
+        [Test]
         public void SaveZoneBacksUpAndWritesPrioritiesChangedAndNewResources()
         {
             LoadSave(DialogResult.OK);
@@ -172,6 +186,7 @@ namespace Rimifier.Tests
             var rewritten = Thing(save, silverSquare.Positon);
             Assert.That(rewritten.Element("Def").Value, Is.EqualTo("Metal"));
             Assert.That(rewritten.Element("ID").Value, Is.EqualTo("Metal317"));
+            Assert.That(save.Root.Element("Things").Elements("Thing").Single(t => (string)t.Element("ID") == "Dirt9121").Element("Def").Value, Is.EqualTo("Dirt"));
             var added = Thing(save, emptySquare.Positon);
             Assert.That(added.Attribute("Class").Value, Is.EqualTo("ThingResource"));
             Assert.That(added.Element("Def").Value, Is.EqualTo("Metal"));

@@ -111,6 +111,7 @@ namespace Rimifier.Support
             }
 
             XDocument doc = GetMainSaveFileAsXml();
+            if (doc == null) return;
             // The OLE Automation date is a fractional day count, which keeps backups of the same
             // edit apart and adds an extra dot to the name.
             string newName = Settings.Default.SelectedSaveFilePath.Replace(".rim", string.Format(".before.{0}.{1}.rim", sourceEdit, DateTime.Now.ToOADate()));
@@ -147,9 +148,9 @@ namespace Rimifier.Support
 
             while (!newIdSufficient)
             {
-                // Draws six-digit values from 100000 to 999998; the loop never ends if disallowed
-                // holds every value in that range.
-                newId = RandomHelper.Instance.Next(100000, 999999);
+                // Draws values from min to max - 1; the loop never ends if disallowed holds every
+                // value in that range.
+                newId = RandomHelper.Instance.Next(min, max);
                 if (!disallowed.Contains(newId))
                 {
                     newIdSufficient = true;
