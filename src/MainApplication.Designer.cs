@@ -1,826 +1,536 @@
-using Rimifier.Support;
-
 namespace Rimifier
 {
     public partial class MainApplication
     {
-        void InitializeComponentPart2()
+        protected override void Dispose(bool disposing)
         {
-            DevExpress.Utils.SuperToolTip superToolTip7 = new DevExpress.Utils.SuperToolTip();
-            DevExpress.Utils.ToolTipTitleItem toolTipTitleItem7 = new DevExpress.Utils.ToolTipTitleItem();
-            DevExpress.Utils.ToolTipItem toolTipItem7 = new DevExpress.Utils.ToolTipItem();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainApplication));
-            DevExpress.Utils.ToolTipTitleItem toolTipTitleItem8 = new DevExpress.Utils.ToolTipTitleItem();
-            DevExpress.Utils.SuperToolTip superToolTip8 = new DevExpress.Utils.SuperToolTip();
-            DevExpress.Utils.ToolTipTitleItem toolTipTitleItem9 = new DevExpress.Utils.ToolTipTitleItem();
-            DevExpress.Utils.ToolTipItem toolTipItem8 = new DevExpress.Utils.ToolTipItem();
-            DevExpress.Utils.ToolTipSeparatorItem toolTipSeparatorItem1 = new DevExpress.Utils.ToolTipSeparatorItem();
-            DevExpress.Utils.ToolTipTitleItem toolTipTitleItem10 = new DevExpress.Utils.ToolTipTitleItem();
-            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject27 = new DevExpress.Utils.SerializableAppearanceObject();
-            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject28 = new DevExpress.Utils.SerializableAppearanceObject();
-            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject29 = new DevExpress.Utils.SerializableAppearanceObject();
-            this.SpinColonistSkill_Mining.StyleController = this.MainApplicationLayoutControl;
-            this.SpinColonistSkill_Mining.TabIndex = 31;
-            this.SpinColonistSkill_Mining.ToolTip = "Currently 0 to 20 supported.";
-            this.SpinColonistSkill_Mining.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.SpinColonistSkill_Mining.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.SpinColonistSkill_Mining.ToolTipTitle = "Skill: ";
-            this.SpinColonistSkill_Growing.EditValue = new decimal(new int[] {
-            0,
-            0,
-            0,
-            0});
-            this.SpinColonistSkill_Growing.Location = new System.Drawing.Point(313, 497);
-            this.SpinColonistSkill_Growing.MenuManager = this.BarManagerMain;
-            this.SpinColonistSkill_Growing.Name = "SpinColonistSkill_Growing";
-            this.SpinColonistSkill_Growing.Properties.Appearance.Options.UseTextOptions = true;
-            this.SpinColonistSkill_Growing.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.SpinColonistSkill_Growing.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.SpinColonistSkill_Growing.Properties.IsFloatValue = false;
-            this.SpinColonistSkill_Growing.Properties.Mask.EditMask = "N00";
-            this.SpinColonistSkill_Growing.Properties.MaxValue = new decimal(new int[] {
-            20,
-            0,
-            0,
-            0});
-            this.SpinColonistSkill_Growing.Size = new System.Drawing.Size(125, 20);
-            this.SpinColonistSkill_Growing.StyleController = this.MainApplicationLayoutControl;
-            this.SpinColonistSkill_Growing.TabIndex = 29;
-            this.SpinColonistSkill_Growing.ToolTip = "Currently 0 to 20 supported.";
-            this.SpinColonistSkill_Growing.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.SpinColonistSkill_Growing.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.SpinColonistSkill_Growing.ToolTipTitle = "Skill: ";
-            this.SpinColonistSkill_Research.EditValue = new decimal(new int[] {
-            0,
-            0,
-            0,
-            0});
-            this.SpinColonistSkill_Research.Location = new System.Drawing.Point(442, 497);
-            this.SpinColonistSkill_Research.MenuManager = this.BarManagerMain;
-            this.SpinColonistSkill_Research.Name = "SpinColonistSkill_Research";
-            this.SpinColonistSkill_Research.Properties.Appearance.Options.UseTextOptions = true;
-            this.SpinColonistSkill_Research.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.SpinColonistSkill_Research.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.SpinColonistSkill_Research.Properties.IsFloatValue = false;
-            this.SpinColonistSkill_Research.Properties.Mask.EditMask = "N00";
-            this.SpinColonistSkill_Research.Properties.MaxValue = new decimal(new int[] {
-            20,
-            0,
-            0,
-            0});
-            this.SpinColonistSkill_Research.Size = new System.Drawing.Size(123, 20);
-            this.SpinColonistSkill_Research.StyleController = this.MainApplicationLayoutControl;
-            this.SpinColonistSkill_Research.TabIndex = 30;
-            this.SpinColonistSkill_Research.ToolTip = "Currently 0 to 20 supported.";
-            this.SpinColonistSkill_Research.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.SpinColonistSkill_Research.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.SpinColonistSkill_Research.ToolTipTitle = "Skill: ";
-            this.SpinColonistSkill_Construction.EditValue = new decimal(new int[] {
-            0,
-            0,
-            0,
-            0});
-            this.SpinColonistSkill_Construction.Location = new System.Drawing.Point(186, 497);
-            this.SpinColonistSkill_Construction.MenuManager = this.BarManagerMain;
-            this.SpinColonistSkill_Construction.Name = "SpinColonistSkill_Construction";
-            this.SpinColonistSkill_Construction.Properties.Appearance.Options.UseTextOptions = true;
-            this.SpinColonistSkill_Construction.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.SpinColonistSkill_Construction.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.SpinColonistSkill_Construction.Properties.IsFloatValue = false;
-            this.SpinColonistSkill_Construction.Properties.Mask.EditMask = "N00";
-            this.SpinColonistSkill_Construction.Properties.MaxValue = new decimal(new int[] {
-            20,
-            0,
-            0,
-            0});
-            this.SpinColonistSkill_Construction.Size = new System.Drawing.Size(123, 20);
-            this.SpinColonistSkill_Construction.StyleController = this.MainApplicationLayoutControl;
-            this.SpinColonistSkill_Construction.TabIndex = 28;
-            this.SpinColonistSkill_Construction.ToolTip = "Currently 0 to 20 supported.";
-            this.SpinColonistSkill_Construction.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.SpinColonistSkill_Construction.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.SpinColonistSkill_Construction.ToolTipTitle = "Skill: ";
-            this.ComboColonistTrait2.Location = new System.Drawing.Point(496, 409);
-            this.ComboColonistTrait2.MenuManager = this.BarManagerMain;
-            this.ComboColonistTrait2.Name = "ComboColonistTrait2";
-            this.ComboColonistTrait2.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.ComboColonistTrait2.Properties.Items.AddRange(new object[] {
-            "Absent-minded",
-            "Agoraphobic",
-            "Alcohol intolerance",
-            "Amnesiac",
-            "Animal lover",
-            "Artificial arms",
-            "Artificial eye",
-            "Artificial hands",
-            "Artificial heart",
-            "Artificial legs",
-            "Artificial lungs",
-            "Artistic",
-            "Ascetic",
-            "Attentive",
-            "Bad back",
-            "Bad eyesight",
-            "Bestiality thirst",
-            "Body scars",
-            "Bowlegged",
-            "Broad-minded",
-            "Burn scars",
-            "Business acumen",
-            "Callous",
-            "Carefuly",
-            "Cat lover",
-            "Celebrity fan",
-            "Changing personality",
-            "Charisma",
-            "Chauvinistic",
-            "Chronic pain",
-            "Chronically depressed",
-            "Chummy",
-            "City slicker",
-            "Claustrophobic",
-            "Clueless",
-            "Colorblind",
-            "Compulsive gambler",
-            "Compulsive liar",
-            "Compulsive partier",
-            "Compulsive thief",
-            "Compulsively generous",
-            "Confused",
-            "Congenial",
-            "Cosmetic genemod",
-            "Cosmetic surgery",
-            "Cowardly",
-            "Criminal reputation",
-            "Culturally adaptable",
-            "Deaf",
-            "Digital brain",
-            "Disfigured",
-            "Disowned by family",
-            "Distractible",
-            "Dog lover",
-            "Double-jointed",
-            "Dreamer",
-            "Dull",
-            "Dyslexic",
-            "Eidetic memory",
-            "Empathy",
-            "Epileptic",
-            "Evil",
-            "Excommunicated",
-            "Facial scars",
-            "Famous",
-            "Fashion knowledge",
-            "Fear of loud noise",
-            "Flat-footed",
-            "Flatulent",
-            "Former addict",
-            "Fragile",
-            "Fur",
-            "Gadgeteer",
-            "Goes berserk",
-            "Greedy",
-            "Gullible",
-            "Gunslinger",
-            "Gunsmith",
-            "Hamfisted",
-            "Hates foreigners",
-            "Hates technology",
-            "Hears voices",
-            "Hemophiliac",
-            "Hemophobic",
-            "High pain treshold",
-            "History of murder",
-            "Hoarder",
-            "Honest",
-            "Horrible hangovers",
-            "Humble",
-            "Hunchback",
-            "Illuminati connections",
-            "Imaginative",
-            "Impersonator",
-            "Impulsive",
-            "Incurious",
-            "Indecisive",
-            "Innumerate",
-            "Insomniac",
-            "Intolerant",
-            "Jealous",
-            "Killjoy",
-            "Kleptomaniac",
-            "Klutz",
-            "Knitter",
-            "Lame",
-            "Language talent",
-            "Lazy",
-            "Leader",
-            "Lecherous",
-            "Leper",
-            "Loner",
-            "Low pain treshold",
-            "Math talent",
-            "Megalomaniac",
-            "Mind reader",
-            "Miserly",
-            "Missing eye",
-            "Missing finger",
-            "Musician",
-            "Nervous stomach",
-            "Neurological disorder",
-            "Night blind",
-            "Nightmares",
-            "No identity",
-            "No sense of humor",
-            "Nocturnal",
-            "Noisy",
-            "Nose job",
-            "Nosy",
-            "Numb",
-            "Nymphomaniac",
-            "Oracular visions",
-            "Overconfident",
-            "Paranoid",
-            "Photographic memory",
-            "Pious",
-            "Poor self-esteem",
-            "Pregnant",
-            "Prone to anger",
-            "Proud",
-            "Pyromaniac",
-            "Radiation tolerance",
-            "Raised by animals",
-            "Runner",
-            "Sadistic",
-            "Scrubber lungs",
-            "Secret identity",
-            "Selfish",
-            "Selfless",
-            "Sexual deviant",
-            "Sexually experienced",
-            "Sexually ininexperienced",
-            "Short attention span",
-            "Shy",
-            "Smells bad",
-            "Spits on floor",
-            "Split personality",
-            "Squeamish",
-            "Stubborn",
-            "Stutter",
-            "Tattooed",
-            "Telescopic vision",
-            "Terminal illness",
-            "Terrifying appearance",
-            "Ticklish",
-            "Tough",
-            "Trivial delusion",
-            "Truthful",
-            "Tuneless humming",
-            "Uncreative",
-            "Universal digestion",
-            "Unlucky",
-            "Vat-grown",
-            "Vehicle mechanic",
-            "Veteran",
-            "Weak",
-            "Weather predictor",
-            "Weaver",
-            "Well-traveled",
-            "Workaholic"});
-            this.ComboColonistTrait2.Properties.Sorted = true;
-            this.ComboColonistTrait2.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            this.ComboColonistTrait2.Size = new System.Drawing.Size(151, 20);
-            this.ComboColonistTrait2.StyleController = this.MainApplicationLayoutControl;
-            superToolTip7.AllowHtmlText = DevExpress.Utils.DefaultBoolean.True;
-            toolTipTitleItem7.Text = "Select one of the many traits.";
-            toolTipItem7.LeftIndent = 6;
-            toolTipItem7.Text = resources.GetString("toolTipItem1.Text");
-            toolTipTitleItem8.LeftIndent = 6;
-            toolTipTitleItem8.Text = "Traits must be unique. They don\'t stack so if you select same traits for both slots, the editor is not going to save!";
-            superToolTip7.Items.Add(toolTipTitleItem7);
-            superToolTip7.Items.Add(toolTipItem7);
-            superToolTip7.Items.Add(toolTipTitleItem8);
-            this.ComboColonistTrait2.SuperTip = superToolTip7;
-            this.ComboColonistTrait2.TabIndex = 26;
-            this.ComboColonistTrait2.Tag = "Trait2";
-            this.ComboColonistTrait2.ToolTip = resources.GetString("ComboColonistTrait2.ToolTip");
-            this.ComboColonistTrait2.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.ComboColonistTrait2.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.ComboColonistTrait2.ToolTipTitle = "Traits";
-            this.ComboColonistTrait1.Location = new System.Drawing.Point(233, 409);
-            this.ComboColonistTrait1.MenuManager = this.BarManagerMain;
-            this.ComboColonistTrait1.Name = "ComboColonistTrait1";
-            this.ComboColonistTrait1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.ComboColonistTrait1.Properties.Items.AddRange(new object[] {
-            "Absent-minded",
-            "Agoraphobic",
-            "Alcohol intolerance",
-            "Amnesiac",
-            "Animal lover",
-            "Artificial arms",
-            "Artificial eye",
-            "Artificial hands",
-            "Artificial heart",
-            "Artificial legs",
-            "Artificial lungs",
-            "Artistic",
-            "Ascetic",
-            "Attentive",
-            "Bad back",
-            "Bad eyesight",
-            "Bestiality thirst",
-            "Body scars",
-            "Bowlegged",
-            "Broad-minded",
-            "Burn scars",
-            "Business acumen",
-            "Callous",
-            "Carefuly",
-            "Cat lover",
-            "Celebrity fan",
-            "Changing personality",
-            "Charisma",
-            "Chauvinistic",
-            "Chronic pain",
-            "Chronically depressed",
-            "Chummy",
-            "City slicker",
-            "Claustrophobic",
-            "Clueless",
-            "Colorblind",
-            "Compulsive gambler",
-            "Compulsive liar",
-            "Compulsive partier",
-            "Compulsive thief",
-            "Compulsively generous",
-            "Confused",
-            "Congenial",
-            "Cosmetic genemod",
-            "Cosmetic surgery",
-            "Cowardly",
-            "Criminal reputation",
-            "Culturally adaptable",
-            "Deaf",
-            "Digital brain",
-            "Disfigured",
-            "Disowned by family",
-            "Distractible",
-            "Dog lover",
-            "Double-jointed",
-            "Dreamer",
-            "Dull",
-            "Dyslexic",
-            "Eidetic memory",
-            "Empathy",
-            "Epileptic",
-            "Evil",
-            "Excommunicated",
-            "Facial scars",
-            "Famous",
-            "Fashion knowledge",
-            "Fear of loud noise",
-            "Flat-footed",
-            "Flatulent",
-            "Former addict",
-            "Fragile",
-            "Fur",
-            "Gadgeteer",
-            "Goes berserk",
-            "Greedy",
-            "Gullible",
-            "Gunslinger",
-            "Gunsmith",
-            "Hamfisted",
-            "Hates foreigners",
-            "Hates technology",
-            "Hears voices",
-            "Hemophiliac",
-            "Hemophobic",
-            "High pain treshold",
-            "History of murder",
-            "Hoarder",
-            "Honest",
-            "Horrible hangovers",
-            "Humble",
-            "Hunchback",
-            "Illuminati connections",
-            "Imaginative",
-            "Impersonator",
-            "Impulsive",
-            "Incurious",
-            "Indecisive",
-            "Innumerate",
-            "Insomniac",
-            "Intolerant",
-            "Jealous",
-            "Killjoy",
-            "Kleptomaniac",
-            "Klutz",
-            "Knitter",
-            "Lame",
-            "Language talent",
-            "Lazy",
-            "Leader",
-            "Lecherous",
-            "Leper",
-            "Loner",
-            "Low pain treshold",
-            "Math talent",
-            "Megalomaniac",
-            "Mind reader",
-            "Miserly",
-            "Missing eye",
-            "Missing finger",
-            "Musician",
-            "Nervous stomach",
-            "Neurological disorder",
-            "Night blind",
-            "Nightmares",
-            "No identity",
-            "No sense of humor",
-            "Nocturnal",
-            "Noisy",
-            "Nose job",
-            "Nosy",
-            "Numb",
-            "Nymphomaniac",
-            "Oracular visions",
-            "Overconfident",
-            "Paranoid",
-            "Photographic memory",
-            "Pious",
-            "Poor self-esteem",
-            "Pregnant",
-            "Prone to anger",
-            "Proud",
-            "Pyromaniac",
-            "Radiation tolerance",
-            "Raised by animals",
-            "Runner",
-            "Sadistic",
-            "Scrubber lungs",
-            "Secret identity",
-            "Selfish",
-            "Selfless",
-            "Sexual deviant",
-            "Sexually experienced",
-            "Sexually ininexperienced",
-            "Short attention span",
-            "Shy",
-            "Smells bad",
-            "Spits on floor",
-            "Split personality",
-            "Squeamish",
-            "Stubborn",
-            "Stutter",
-            "Tattooed",
-            "Telescopic vision",
-            "Terminal illness",
-            "Terrifying appearance",
-            "Ticklish",
-            "Tough",
-            "Trivial delusion",
-            "Truthful",
-            "Tuneless humming",
-            "Uncreative",
-            "Universal digestion",
-            "Unlucky",
-            "Vat-grown",
-            "Vehicle mechanic",
-            "Veteran",
-            "Weak",
-            "Weather predictor",
-            "Weaver",
-            "Well-traveled",
-            "Workaholic"});
-            this.ComboColonistTrait1.Properties.Sorted = true;
-            this.ComboColonistTrait1.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            this.ComboColonistTrait1.Size = new System.Drawing.Size(207, 20);
-            this.ComboColonistTrait1.StyleController = this.MainApplicationLayoutControl;
-            superToolTip8.AllowHtmlText = DevExpress.Utils.DefaultBoolean.True;
-            toolTipTitleItem9.Text = "Select one of the many traits.";
-            toolTipItem8.LeftIndent = 6;
-            toolTipTitleItem10.LeftIndent = 6;
-            toolTipTitleItem10.Text = "Traits must be unique. They don\'t stack so if you select same traits for both slots, the editor is not going to save!";
-            superToolTip8.Items.Add(toolTipTitleItem9);
-            superToolTip8.Items.Add(toolTipItem8);
-            superToolTip8.Items.Add(toolTipSeparatorItem1);
-            superToolTip8.Items.Add(toolTipTitleItem10);
-            this.ComboColonistTrait1.SuperTip = superToolTip8;
-            this.ComboColonistTrait1.TabIndex = 25;
-            this.ComboColonistTrait1.Tag = "Trait1";
-            this.ComboColonistTrait1.ToolTip = resources.GetString("ComboColonistTrait1.ToolTip");
-            this.ComboColonistTrait1.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.ComboColonistTrait1.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.ComboColonistTrait1.ToolTipTitle = "Traits";
-            this.SpinColonistAge.EditValue = new decimal(new int[] {
-            10,
-            0,
-            0,
-            0});
-            this.SpinColonistAge.Location = new System.Drawing.Point(496, 361);
-            this.SpinColonistAge.MenuManager = this.BarManagerMain;
-            this.SpinColonistAge.Name = "SpinColonistAge";
-            this.SpinColonistAge.Properties.Appearance.Options.UseTextOptions = true;
-            this.SpinColonistAge.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.SpinColonistAge.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.SpinColonistAge.Properties.IsFloatValue = false;
-            this.SpinColonistAge.Properties.Mask.EditMask = "N00";
-            this.SpinColonistAge.Properties.Mask.UseMaskAsDisplayFormat = true;
-            this.SpinColonistAge.Properties.MaxValue = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            this.SpinColonistAge.Properties.MinValue = new decimal(new int[] {
-            10,
-            0,
-            0,
-            0});
-            this.SpinColonistAge.Size = new System.Drawing.Size(151, 20);
-            this.SpinColonistAge.StyleController = this.MainApplicationLayoutControl;
-            this.SpinColonistAge.TabIndex = 22;
-            this.SpinColonistAge.ToolTip = "Colonist age";
-            this.SpinColonistAge.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.SpinColonistAge.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.SpinColonistAge.ToolTipTitle = "Age";
-            this.TextColonistSex.Location = new System.Drawing.Point(233, 361);
-            this.TextColonistSex.MenuManager = this.BarManagerMain;
-            this.TextColonistSex.Name = "TextColonistSex";
-            this.TextColonistSex.Properties.ReadOnly = true;
-            this.TextColonistSex.Size = new System.Drawing.Size(207, 20);
-            this.TextColonistSex.StyleController = this.MainApplicationLayoutControl;
-            this.TextColonistSex.TabIndex = 21;
-            this.TextColonistSex.ToolTip = "Male or female. Game doesn\'t store for male so it comes up as blank.";
-            this.TextColonistSex.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.TextColonistSex.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.TextColonistSex.ToolTipTitle = "Sex";
-            this.TextColonistName.Location = new System.Drawing.Point(496, 337);
-            this.TextColonistName.MenuManager = this.BarManagerMain;
-            this.TextColonistName.Name = "TextColonistName";
-            this.TextColonistName.Size = new System.Drawing.Size(151, 20);
-            this.TextColonistName.StyleController = this.MainApplicationLayoutControl;
-            this.TextColonistName.TabIndex = 20;
-            this.TextColonistName.ToolTip = "Colonist name";
-            this.TextColonistName.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.TextColonistName.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.TextColonistName.ToolTipTitle = "Name";
-            this.TextColonistID.Location = new System.Drawing.Point(233, 337);
-            this.TextColonistID.MenuManager = this.BarManagerMain;
-            this.TextColonistID.Name = "TextColonistID";
-            this.TextColonistID.Properties.ReadOnly = true;
-            this.TextColonistID.Size = new System.Drawing.Size(207, 20);
-            this.TextColonistID.StyleController = this.MainApplicationLayoutControl;
-            this.TextColonistID.TabIndex = 19;
-            this.TextColonistID.ToolTip = "Internal ID of the object";
-            this.TextColonistID.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.TextColonistID.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.TextColonistID.ToolTipTitle = "ID";
-            this.ButtonHealColonists.Location = new System.Drawing.Point(17, 657);
-            this.ButtonHealColonists.Name = "ButtonHealColonists";
-            this.ButtonHealColonists.Size = new System.Drawing.Size(155, 22);
-            this.ButtonHealColonists.StyleController = this.MainApplicationLayoutControl;
-            this.ButtonHealColonists.TabIndex = 41;
-            this.ButtonHealColonists.Text = "Heal all colonists";
-            this.ButtonHealColonists.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.ButtonHealColonists.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.ButtonHealColonists.Click += new System.EventHandler(this.ButtonHealColonists_Click);
-            this.ListColonist.Location = new System.Drawing.Point(17, 313);
-            this.ListColonist.Name = "ListColonist";
-            this.ListColonist.Size = new System.Drawing.Size(155, 314);
-            this.ListColonist.SortOrder = System.Windows.Forms.SortOrder.Ascending;
-            this.ListColonist.StyleController = this.MainApplicationLayoutControl;
-            this.ListColonist.TabIndex = 18;
-            this.ListColonist.ToolTip = "Your colonists";
-            this.ListColonist.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.ListColonist.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.ListColonist.ToolTipTitle = "Colonists";
-            this.ListColonist.SelectedIndexChanged += new System.EventHandler(this.ListColonist_SelectedIndexChanged);
-            this.ButtonFixWalls.Location = new System.Drawing.Point(482, 159);
-            this.ButtonFixWalls.Name = "ButtonFixWalls";
-            this.ButtonFixWalls.Size = new System.Drawing.Size(111, 22);
-            this.ButtonFixWalls.StyleController = this.MainApplicationLayoutControl;
-            this.ButtonFixWalls.TabIndex = 13;
-            this.ButtonFixWalls.Text = "Repair all walls";
-            this.ButtonFixWalls.Click += new System.EventHandler(this.ButtonFixWalls_Click);
-            this.ButtonCleanup.Location = new System.Drawing.Point(597, 159);
-            this.ButtonCleanup.Name = "ButtonCleanup";
-            this.ButtonCleanup.Size = new System.Drawing.Size(55, 22);
-            this.ButtonCleanup.StyleController = this.MainApplicationLayoutControl;
-            this.ButtonCleanup.TabIndex = 14;
-            this.ButtonCleanup.Text = "Cleanup";
-            this.ButtonCleanup.ToolTip = "Clean everyhting up by removing blood and dirt";
-            this.ButtonCleanup.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.ButtonCleanup.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.ButtonCleanup.ToolTipTitle = "Cleanup";
-            this.ButtonCleanup.Click += new System.EventHandler(this.ButtonCleanup_Click);
-            this.ButtonCorpse.Location = new System.Drawing.Point(357, 159);
-            this.ButtonCorpse.Name = "ButtonCorpse";
-            this.ButtonCorpse.Size = new System.Drawing.Size(121, 22);
-            this.ButtonCorpse.StyleController = this.MainApplicationLayoutControl;
-            this.ButtonCorpse.TabIndex = 12;
-            this.ButtonCorpse.Text = "Remove corpse";
-            this.ButtonCorpse.ToolTip = "Attempt to remove all dead stuff. Use with caution!";
-            this.ButtonCorpse.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.ButtonCorpse.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.ButtonCorpse.ToolTipTitle = "Remove corpse";
-            this.ButtonCorpse.Click += new System.EventHandler(this.ButtonCorpse_Click);
-            this.SpinWeakenRaidersBy.EditValue = new decimal(new int[] {
-            10,
-            0,
-            0,
-            0});
-            this.SpinWeakenRaidersBy.Location = new System.Drawing.Point(425, 231);
-            this.SpinWeakenRaidersBy.Name = "SpinWeakenRaidersBy";
-            this.SpinWeakenRaidersBy.Properties.Appearance.Options.UseTextOptions = true;
-            this.SpinWeakenRaidersBy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.SpinWeakenRaidersBy.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.SpinWeakenRaidersBy.Properties.IsFloatValue = false;
-            this.SpinWeakenRaidersBy.Properties.Mask.EditMask = "N00";
-            this.SpinWeakenRaidersBy.Properties.Mask.UseMaskAsDisplayFormat = true;
-            this.SpinWeakenRaidersBy.Properties.MaxValue = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            this.SpinWeakenRaidersBy.Properties.MinValue = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.SpinWeakenRaidersBy.Size = new System.Drawing.Size(62, 20);
-            this.SpinWeakenRaidersBy.StyleController = this.MainApplicationLayoutControl;
-            this.SpinWeakenRaidersBy.TabIndex = 15;
-            this.SpinWeakenRaidersBy.ToolTip = "Set the health of raiders to this value";
-            this.SpinWeakenRaidersBy.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.SpinWeakenRaidersBy.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.SpinWeakenRaidersBy.ToolTipTitle = "Weaken by";
-            this.ButtonRemoveRaiders.Location = new System.Drawing.Point(584, 231);
-            this.ButtonRemoveRaiders.Name = "ButtonRemoveRaiders";
-            this.ButtonRemoveRaiders.Size = new System.Drawing.Size(68, 22);
-            this.ButtonRemoveRaiders.StyleController = this.MainApplicationLayoutControl;
-            this.ButtonRemoveRaiders.TabIndex = 17;
-            this.ButtonRemoveRaiders.Text = "Remove";
-            this.ButtonRemoveRaiders.ToolTip = "This will remove all raiders";
-            this.ButtonRemoveRaiders.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.ButtonRemoveRaiders.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.ButtonRemoveRaiders.ToolTipTitle = "Remove";
-            this.ButtonRemoveRaiders.Click += new System.EventHandler(this.ButtonRemoveRaiders_Click);
-            this.ButtonWeakenRaidersBy.Location = new System.Drawing.Point(491, 231);
-            this.ButtonWeakenRaidersBy.Name = "ButtonWeakenRaidersBy";
-            this.ButtonWeakenRaidersBy.Size = new System.Drawing.Size(89, 22);
-            this.ButtonWeakenRaidersBy.StyleController = this.MainApplicationLayoutControl;
-            this.ButtonWeakenRaidersBy.TabIndex = 16;
-            this.ButtonWeakenRaidersBy.Text = "Weaken";
-            this.ButtonWeakenRaidersBy.ToolTip = "Set raider\'s health to specified value";
-            this.ButtonWeakenRaidersBy.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.ButtonWeakenRaidersBy.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.ButtonWeakenRaidersBy.ToolTipTitle = "Weaken raiders";
-            this.ButtonWeakenRaidersBy.Click += new System.EventHandler(this.ButtonWeakenRaidersBy_Click);
-            this.ButtonSaveResources.Location = new System.Drawing.Point(254, 231);
-            this.ButtonSaveResources.Name = "ButtonSaveResources";
-            this.ButtonSaveResources.Size = new System.Drawing.Size(75, 22);
-            this.ButtonSaveResources.StyleController = this.MainApplicationLayoutControl;
-            this.ButtonSaveResources.TabIndex = 11;
-            this.ButtonSaveResources.Text = "Save";
-            this.ButtonSaveResources.Click += new System.EventHandler(this.ButtonSaveResources_Click);
-            this.TextColonyName.Location = new System.Drawing.Point(417, 63);
-            this.TextColonyName.Name = "TextColonyName";
-            this.TextColonyName.Properties.ReadOnly = true;
-            this.TextColonyName.Size = new System.Drawing.Size(235, 20);
-            this.TextColonyName.StyleController = this.MainApplicationLayoutControl;
-            this.TextColonyName.TabIndex = 2;
-            this.TextColonyName.ToolTip = "Name of you colony";
-            this.TextColonyName.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.TextColonyName.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.TextColonyName.ToolTipTitle = "Colony name";
-            this.TextGameVersion.Location = new System.Drawing.Point(85, 63);
-            this.TextGameVersion.Name = "TextGameVersion";
-            this.TextGameVersion.Properties.ReadOnly = true;
-            this.TextGameVersion.Size = new System.Drawing.Size(260, 20);
-            this.TextGameVersion.StyleController = this.MainApplicationLayoutControl;
-            this.TextGameVersion.TabIndex = 1;
-            this.TextGameVersion.ToolTip = "Game version as per the save file. If your actual game version is different, we are possibaly secrewed.";
-            this.TextGameVersion.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.TextGameVersion.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.TextGameVersion.ToolTipTitle = "Game version";
-            this.SpinMissiles.EditValue = new decimal(new int[] {
-            0,
-            0,
-            0,
-            0});
-            this.SpinMissiles.Location = new System.Drawing.Point(218, 207);
-            this.SpinMissiles.Name = "SpinMissiles";
-            this.SpinMissiles.Properties.Appearance.Options.UseTextOptions = true;
-            this.SpinMissiles.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.SpinMissiles.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete, "Reload", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject27, "", null, null, true)});
-            this.SpinMissiles.Properties.Increment = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            this.SpinMissiles.Properties.IsFloatValue = false;
-            this.SpinMissiles.Properties.Mask.EditMask = "N00";
-            this.SpinMissiles.Properties.Mask.UseMaskAsDisplayFormat = true;
-            this.SpinMissiles.Properties.MaxValue = new decimal(new int[] {
-            9999999,
-            0,
-            0,
-            0});
-            this.SpinMissiles.Size = new System.Drawing.Size(111, 20);
-            this.SpinMissiles.StyleController = this.MainApplicationLayoutControl;
-            this.SpinMissiles.TabIndex = 10;
-            this.SpinMissiles.Tag = ResourceTypesOld.Missiles;
-            this.SpinMissiles.ToolTip = "Increase/decrease missiles resource";
-            this.SpinMissiles.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.SpinMissiles.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.SpinMissiles.ToolTipTitle = "Missiles";
-            this.SpinMissiles.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.SpinGeneric_ButtonClick);
-            this.SpinMetal.EditValue = new decimal(new int[] {
-            0,
-            0,
-            0,
-            0});
-            this.SpinMetal.Location = new System.Drawing.Point(61, 207);
-            this.SpinMetal.Name = "SpinMetal";
-            this.SpinMetal.Properties.Appearance.Options.UseTextOptions = true;
-            this.SpinMetal.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.SpinMetal.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete, "Reload", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject28, "", null, null, true)});
-            this.SpinMetal.Properties.Increment = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            this.SpinMetal.Properties.IsFloatValue = false;
-            this.SpinMetal.Properties.Mask.EditMask = "N00";
-            this.SpinMetal.Properties.Mask.UseMaskAsDisplayFormat = true;
-            this.SpinMetal.Properties.MaxValue = new decimal(new int[] {
-            9999999,
-            0,
-            0,
-            0});
-            this.SpinMetal.Size = new System.Drawing.Size(109, 20);
-            this.SpinMetal.StyleController = this.MainApplicationLayoutControl;
-            this.SpinMetal.TabIndex = 9;
-            this.SpinMetal.Tag = ResourceTypesOld.Metal;
-            this.SpinMetal.ToolTip = "Increase/decrease metal resource";
-            this.SpinMetal.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.SpinMetal.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.SpinMetal.ToolTipTitle = "Metal";
-            this.SpinMetal.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.SpinGeneric_ButtonClick);
-            this.SpinFood.EditValue = new decimal(new int[] {
-            0,
-            0,
-            0,
-            0});
-            this.SpinFood.Location = new System.Drawing.Point(61, 183);
-            this.SpinFood.Name = "SpinFood";
-            this.SpinFood.Properties.Appearance.Options.UseTextOptions = true;
-            this.SpinFood.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.SpinFood.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete, "Reload", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject29, "", null, null, true)});
-            this.SpinFood.Properties.Increment = new decimal(new int[] {
-            100,
-            0,
-            0,
-            0});
-            this.SpinFood.Properties.IsFloatValue = false;
-            this.SpinFood.Properties.Mask.EditMask = "N00";
-            this.SpinFood.Properties.Mask.UseMaskAsDisplayFormat = true;
-            this.SpinFood.Properties.MaxValue = new decimal(new int[] {
-            9999999,
-            0,
-            0,
-            0});
-            this.SpinFood.Size = new System.Drawing.Size(109, 20);
-            this.SpinFood.StyleController = this.MainApplicationLayoutControl;
-            this.SpinFood.TabIndex = 7;
-            this.SpinFood.Tag = ResourceTypesOld.Food;
-            this.SpinFood.ToolTip = "Increase/decrease food resource";
-            this.SpinFood.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
-            this.SpinFood.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
-            this.SpinFood.ToolTipTitle = "Food";
-            this.SpinFood.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.SpinGeneric_ButtonClick);
-            this.SpinShells.EditValue = new decimal(new int[] {
-            0,
-            0,
-            0,
-            0});
-            this.SpinShells.Location = new System.Drawing.Point(218, 183);
-            this.SpinShells.Name = "SpinShells";
-            this.SpinShells.Properties.Appearance.Options.UseTextOptions = true;
-            this.SpinShells.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.MainApplicationLayoutControl = new DevExpress.XtraLayout.LayoutControl();
+            this.BarManagerMain = new DevExpress.XtraBars.BarManager(this.components);
+            this.BarManagerMain_StatusBar = new DevExpress.XtraBars.Bar();
+            this.BarManagerMain_StatusBar_StaticItemReport = new DevExpress.XtraBars.BarStaticItem();
+            this.BarManagerMain_StatusBar_ButtonPaypal = new DevExpress.XtraBars.BarButtonItem();
+            this.BarManagerMain_StatusBar_ButtonAbout = new DevExpress.XtraBars.BarButtonItem();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.repositoryItemTextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.TextSavePath = new DevExpress.XtraEditors.TextEdit();
+            this.ButtonBrowse = new DevExpress.XtraEditors.SimpleButton();
+            this.ButtonLoad = new DevExpress.XtraEditors.SimpleButton();
+            this.TextGameVersion = new DevExpress.XtraEditors.TextEdit();
+            this.TextColonyName = new DevExpress.XtraEditors.TextEdit();
+            this.SpinMoney = new DevExpress.XtraEditors.SpinEdit();
+            this.SpinFood = new DevExpress.XtraEditors.SpinEdit();
+            this.SpinMetal = new DevExpress.XtraEditors.SpinEdit();
+            this.SpinMedicine = new DevExpress.XtraEditors.SpinEdit();
+            this.SpinShells = new DevExpress.XtraEditors.SpinEdit();
+            this.SpinMissiles = new DevExpress.XtraEditors.SpinEdit();
+            this.ButtonSaveResources = new DevExpress.XtraEditors.SimpleButton();
+            this.ButtonCorpse = new DevExpress.XtraEditors.SimpleButton();
+            this.ButtonFixWalls = new DevExpress.XtraEditors.SimpleButton();
+            this.ButtonCleanup = new DevExpress.XtraEditors.SimpleButton();
+            this.SpinWeakenRaidersBy = new DevExpress.XtraEditors.SpinEdit();
+            this.ButtonWeakenRaidersBy = new DevExpress.XtraEditors.SimpleButton();
+            this.ButtonRemoveRaiders = new DevExpress.XtraEditors.SimpleButton();
+            this.ListColonist = new DevExpress.XtraEditors.ListBoxControl();
+            this.ButtonClone = new DevExpress.XtraEditors.SimpleButton();
+            this.ButtonHealColonists = new DevExpress.XtraEditors.SimpleButton();
+            this.TextColonistID = new DevExpress.XtraEditors.TextEdit();
+            this.TextColonistName = new DevExpress.XtraEditors.TextEdit();
+            this.TextColonistSex = new DevExpress.XtraEditors.TextEdit();
+            this.SpinColonistAge = new DevExpress.XtraEditors.SpinEdit();
+            this.LookUpColonistChildhood = new DevExpress.XtraEditors.LookUpEdit();
+            this.LookUpColonistAdulthood = new DevExpress.XtraEditors.LookUpEdit();
+            this.ComboColonistTrait1 = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.ComboColonistTrait2 = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.LookUpColonistWeapon = new DevExpress.XtraEditors.LookUpEdit();
+            this.weaponListItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.backstoryListItemBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.SpinColonistSkill_Construction = new DevExpress.XtraEditors.SpinEdit();
+            this.SpinColonistSkill_Growing = new DevExpress.XtraEditors.SpinEdit();
+            this.SpinColonistSkill_Research = new DevExpress.XtraEditors.SpinEdit();
+            this.SpinColonistSkill_Mining = new DevExpress.XtraEditors.SpinEdit();
+            this.SpinColonistSkill_Shooting = new DevExpress.XtraEditors.SpinEdit();
+            this.SpinColonistSkill_Melee = new DevExpress.XtraEditors.SpinEdit();
+            this.SpinColonistSkill_Social = new DevExpress.XtraEditors.SpinEdit();
+            this.SpinColonistSkill_Cooking = new DevExpress.XtraEditors.SpinEdit();
+            this.SpinColonistSkill_Medicine = new DevExpress.XtraEditors.SpinEdit();
+            this.SpinColonistSkill_Artistic = new DevExpress.XtraEditors.SpinEdit();
+            this.SpinColonistSkill_Crafting = new DevExpress.XtraEditors.SpinEdit();
+            this.SpinColonistSkill_All = new DevExpress.XtraEditors.SpinEdit();
+            this.ButtonSaveColonist = new DevExpress.XtraEditors.SimpleButton();
+            this.MainApplicationLayoutControlGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.tabbedControlGroup1 = new DevExpress.XtraLayout.TabbedControlGroup();
+            this.LayoutControlGroupSaveManager = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.TextSavePathLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.LayoutControlGroupSaveManagerEmptySpaceItem01 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.ButtonBrowseLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ButtonLoadLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.TextGameVersionLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.TextColonyNameLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.tabbedControlGroup2 = new DevExpress.XtraLayout.TabbedControlGroup();
+            this.LayoutControlGroupResources = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.SpinMoneyLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinFoodLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinMetalLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinMedicineLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinShellsLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinMissilesLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ButtonSaveResourcesLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.LayoutControlGroupResourcesEmptySpaceItem01 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.tabbedControlGroup3 = new DevExpress.XtraLayout.TabbedControlGroup();
+            this.LayoutControlGroupColonists = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.ButtonHealColonistsLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ListColonistLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.LayoutControlGroupColonistInfo = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.TextColonistIDLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.TextColonistNameLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.TextColonistSexLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinColonistAgeLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.LookUpColonistWeaponLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ComboColonistTrait2LayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ComboColonistTrait1LayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.LookUpColonistChildhoodLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.LookUpColonistAdulthoodLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.LayoutControlGroupColonistSkillsEmptySpaceItem01 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.LayoutControlGroupColonistSkills = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.SpinColonistSkill_ConstructionLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinColonistSkill_ResearchLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinColonistSkill_GrowingLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinColonistSkill_MiningLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinColonistSkill_ShootingLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinColonistSkill_CookingLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinColonistSkill_MeleeLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinColonistSkill_SocialLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinColonistSkill_MedicineLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinColonistSkill_ArtisticLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinColonistSkill_CraftingLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinColonistSkill_AllLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.LayoutControlGroupColonistSkillsEmptySpaceItem02 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.ButtonSaveColonistLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ButtonCloneLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.tabbedControlGroup4 = new DevExpress.XtraLayout.TabbedControlGroup();
+            this.LayoutControlGroupRaiders = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.ButtonWeakenRaidersByLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ButtonRemoveRaidersLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SpinWeakenRaidersByLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.LayoutControlGroupRaiders_EmptySpaceItem01 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.tabbedControlGroup5 = new DevExpress.XtraLayout.TabbedControlGroup();
+            this.LayoutControlGroupCleanup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.ButtonCleanupLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ButtonCorpseLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.ButtonFixWallsLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.OpenSaveFileDialog = new System.Windows.Forms.OpenFileDialog();
+            ((System.ComponentModel.ISupportInitialize)(this.MainApplicationLayoutControl)).BeginInit();
+            this.MainApplicationLayoutControl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_All.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BarManagerMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_Crafting.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_Artistic.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_Social.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_Medicine.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_Melee.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_Cooking.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_Shooting.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_Mining.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_Growing.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_Research.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_Construction.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ComboColonistTrait2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ComboColonistTrait1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistAge.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextColonistSex.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextColonistName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextColonistID.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ListColonist)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinWeakenRaidersBy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextColonyName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextGameVersion.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinMissiles.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinMetal.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinFood.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinShells.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinMedicine.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinMoney.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextSavePath.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LookUpColonistWeapon.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.weaponListItemBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LookUpColonistChildhood.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.backstoryListItemBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LookUpColonistAdulthood.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MainApplicationLayoutControlGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabbedControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LayoutControlGroupSaveManager)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextSavePathLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LayoutControlGroupSaveManagerEmptySpaceItem01)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ButtonBrowseLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ButtonLoadLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextGameVersionLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextColonyNameLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabbedControlGroup2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LayoutControlGroupResources)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinMoneyLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinFoodLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinMetalLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinMedicineLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinShellsLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinMissilesLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ButtonSaveResourcesLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LayoutControlGroupResourcesEmptySpaceItem01)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabbedControlGroup3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LayoutControlGroupColonists)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ButtonHealColonistsLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ListColonistLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LayoutControlGroupColonistInfo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextColonistIDLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextColonistNameLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextColonistSexLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistAgeLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LookUpColonistWeaponLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ComboColonistTrait2LayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ComboColonistTrait1LayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LookUpColonistChildhoodLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LookUpColonistAdulthoodLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LayoutControlGroupColonistSkillsEmptySpaceItem01)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LayoutControlGroupColonistSkills)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_ConstructionLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_ResearchLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_GrowingLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_MiningLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_ShootingLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_CookingLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_MeleeLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_SocialLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_MedicineLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_ArtisticLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_CraftingLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinColonistSkill_AllLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LayoutControlGroupColonistSkillsEmptySpaceItem02)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ButtonSaveColonistLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ButtonCloneLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabbedControlGroup4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LayoutControlGroupRaiders)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ButtonWeakenRaidersByLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ButtonRemoveRaidersLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpinWeakenRaidersByLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LayoutControlGroupRaiders_EmptySpaceItem01)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabbedControlGroup5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LayoutControlGroupCleanup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ButtonCleanupLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ButtonCorpseLayoutControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ButtonFixWallsLayoutControlItem)).BeginInit();
+            this.SuspendLayout();
+            // MainApplicationLayoutControl
+            this.MainApplicationLayoutControl.Controls.Add(this.TextSavePath);
+            this.MainApplicationLayoutControl.Controls.Add(this.ButtonBrowse);
+            this.MainApplicationLayoutControl.Controls.Add(this.ButtonLoad);
+            this.MainApplicationLayoutControl.Controls.Add(this.TextGameVersion);
+            this.MainApplicationLayoutControl.Controls.Add(this.TextColonyName);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinMoney);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinFood);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinMetal);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinMedicine);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinShells);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinMissiles);
+            this.MainApplicationLayoutControl.Controls.Add(this.ButtonSaveResources);
+            this.MainApplicationLayoutControl.Controls.Add(this.ButtonCorpse);
+            this.MainApplicationLayoutControl.Controls.Add(this.ButtonFixWalls);
+            this.MainApplicationLayoutControl.Controls.Add(this.ButtonCleanup);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinWeakenRaidersBy);
+            this.MainApplicationLayoutControl.Controls.Add(this.ButtonWeakenRaidersBy);
+            this.MainApplicationLayoutControl.Controls.Add(this.ButtonRemoveRaiders);
+            this.MainApplicationLayoutControl.Controls.Add(this.ListColonist);
+            this.MainApplicationLayoutControl.Controls.Add(this.ButtonClone);
+            this.MainApplicationLayoutControl.Controls.Add(this.ButtonHealColonists);
+            this.MainApplicationLayoutControl.Controls.Add(this.TextColonistID);
+            this.MainApplicationLayoutControl.Controls.Add(this.TextColonistName);
+            this.MainApplicationLayoutControl.Controls.Add(this.TextColonistSex);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinColonistAge);
+            this.MainApplicationLayoutControl.Controls.Add(this.LookUpColonistChildhood);
+            this.MainApplicationLayoutControl.Controls.Add(this.LookUpColonistAdulthood);
+            this.MainApplicationLayoutControl.Controls.Add(this.ComboColonistTrait1);
+            this.MainApplicationLayoutControl.Controls.Add(this.ComboColonistTrait2);
+            this.MainApplicationLayoutControl.Controls.Add(this.LookUpColonistWeapon);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinColonistSkill_Construction);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinColonistSkill_Growing);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinColonistSkill_Research);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinColonistSkill_Mining);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinColonistSkill_Shooting);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinColonistSkill_Melee);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinColonistSkill_Social);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinColonistSkill_Cooking);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinColonistSkill_Medicine);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinColonistSkill_Artistic);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinColonistSkill_Crafting);
+            this.MainApplicationLayoutControl.Controls.Add(this.SpinColonistSkill_All);
+            this.MainApplicationLayoutControl.Controls.Add(this.ButtonSaveColonist);
+            this.MainApplicationLayoutControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.MainApplicationLayoutControl.Location = new System.Drawing.Point(0, 0);
+            this.MainApplicationLayoutControl.Name = "MainApplicationLayoutControl";
+            this.MainApplicationLayoutControl.Root = this.MainApplicationLayoutControlGroup;
+            this.MainApplicationLayoutControl.Size = new System.Drawing.Size(669, 696);
+            this.MainApplicationLayoutControl.TabIndex = 0;
+            this.MainApplicationLayoutControl.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
+            // BarManagerMain
+            this.BarManagerMain.Bars.AddRange(new DevExpress.XtraBars.Bar[] {this.BarManagerMain_StatusBar});
+            this.BarManagerMain.DockControls.Add(this.barDockControlTop);
+            this.BarManagerMain.DockControls.Add(this.barDockControlBottom);
+            this.BarManagerMain.DockControls.Add(this.barDockControlLeft);
+            this.BarManagerMain.DockControls.Add(this.barDockControlRight);
+            this.BarManagerMain.Form = this;
+            this.BarManagerMain.Items.AddRange(new DevExpress.XtraBars.BarItem[] {this.BarManagerMain_StatusBar_StaticItemReport, this.BarManagerMain_StatusBar_ButtonPaypal, this.BarManagerMain_StatusBar_ButtonAbout});
+            this.BarManagerMain.MaxItemId = 3;
+            this.BarManagerMain.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {this.repositoryItemTextEdit1});
+            this.BarManagerMain.StatusBar = this.BarManagerMain_StatusBar;
+            // BarManagerMain_StatusBar
+            this.BarManagerMain_StatusBar.BarName = "Status bar";
+            this.BarManagerMain_StatusBar.CanDockStyle = DevExpress.XtraBars.BarCanDockStyle.Bottom;
+            this.BarManagerMain_StatusBar.DockCol = 0;
+            this.BarManagerMain_StatusBar.DockRow = 0;
+            this.BarManagerMain_StatusBar.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
+            this.BarManagerMain_StatusBar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {new DevExpress.XtraBars.LinkPersistInfo(this.BarManagerMain_StatusBar_StaticItemReport), new DevExpress.XtraBars.LinkPersistInfo(this.BarManagerMain_StatusBar_ButtonPaypal), new DevExpress.XtraBars.LinkPersistInfo(this.BarManagerMain_StatusBar_ButtonAbout)});
+            this.BarManagerMain_StatusBar.OptionsBar.AllowQuickCustomization = false;
+            this.BarManagerMain_StatusBar.OptionsBar.DrawDragBorder = false;
+            this.BarManagerMain_StatusBar.OptionsBar.UseWholeRow = true;
+            this.BarManagerMain_StatusBar.Text = "Status bar";
+            // BarManagerMain_StatusBar_StaticItemReport
+            this.BarManagerMain_StatusBar_StaticItemReport.Caption = "Status: Free";
+            this.BarManagerMain_StatusBar_StaticItemReport.Id = 0;
+            this.BarManagerMain_StatusBar_StaticItemReport.Name = "BarManagerMain_StatusBar_StaticItemReport";
+            this.BarManagerMain_StatusBar_StaticItemReport.TextAlignment = System.Drawing.StringAlignment.Near;
+            // BarManagerMain_StatusBar_ButtonPaypal
+            this.BarManagerMain_StatusBar_ButtonPaypal.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Right;
+            this.BarManagerMain_StatusBar_ButtonPaypal.Caption = "PayPal";
+            this.BarManagerMain_StatusBar_ButtonPaypal.Id = 1;
+            this.BarManagerMain_StatusBar_ButtonPaypal.Name = "BarManagerMain_StatusBar_ButtonPaypal";
+            this.BarManagerMain_StatusBar_ButtonPaypal.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.BarManagerMain_StatusBar_ButtonPaypal_ItemClick);
+            // BarManagerMain_StatusBar_ButtonAbout
+            this.BarManagerMain_StatusBar_ButtonAbout.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Right;
+            this.BarManagerMain_StatusBar_ButtonAbout.Caption = "About";
+            this.BarManagerMain_StatusBar_ButtonAbout.Id = 2;
+            this.BarManagerMain_StatusBar_ButtonAbout.Name = "BarManagerMain_StatusBar_ButtonAbout";
+            this.BarManagerMain_StatusBar_ButtonAbout.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.BarManagerMain_StatusBar_ButtonAbout_ItemClick);
+            // barDockControlTop, barDockControlBottom, barDockControlLeft, barDockControlRight
+            this.barDockControlTop.CausesValidation = false;
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlTop.Size = new System.Drawing.Size(669, 0);
+            this.barDockControlBottom.CausesValidation = false;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Location = new System.Drawing.Point(0, 696);
+            this.barDockControlBottom.Size = new System.Drawing.Size(669, 25);
+            this.barDockControlLeft.CausesValidation = false;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlLeft.Size = new System.Drawing.Size(0, 696);
+            this.barDockControlRight.CausesValidation = false;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Location = new System.Drawing.Point(669, 0);
+            this.barDockControlRight.Size = new System.Drawing.Size(0, 696);
+            // repositoryItemTextEdit1
+            this.repositoryItemTextEdit1.AutoHeight = false;
+            this.repositoryItemTextEdit1.Name = "repositoryItemTextEdit1";
+            // LookUpColonistWeapon, LookUpColonistChildhood, LookUpColonistAdulthood
+            this.LookUpColonistWeapon.Properties.Popup += new System.EventHandler(this.LookUpGeneral_Properties_Popup);
+            this.LookUpColonistWeapon.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.LookUpColonistWeapon_ButtonClick);
+            this.LookUpColonistChildhood.Properties.Popup += new System.EventHandler(this.LookUpGeneral_Properties_Popup);
+            this.LookUpColonistAdulthood.Properties.Popup += new System.EventHandler(this.LookUpGeneral_Properties_Popup);
+            // SpinColonistSkill_All
+            this.SpinColonistSkill_All.EditValue = new decimal(new int[] {0, 0, 0, 0});
+            this.SpinColonistSkill_All.Location = new System.Drawing.Point(569, 577);
+            this.SpinColonistSkill_All.MenuManager = this.BarManagerMain;
+            this.SpinColonistSkill_All.Name = "SpinColonistSkill_All";
+            this.SpinColonistSkill_All.Properties.Appearance.Options.UseTextOptions = true;
+            this.SpinColonistSkill_All.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.SpinColonistSkill_All.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.SpinColonistSkill_All.Properties.IsFloatValue = false;
+            this.SpinColonistSkill_All.Properties.Mask.EditMask = "N00";
+            this.SpinColonistSkill_All.Properties.MaxValue = new decimal(new int[] {20, 0, 0, 0});
+            this.SpinColonistSkill_All.Size = new System.Drawing.Size(73, 20);
+            this.SpinColonistSkill_All.StyleController = this.MainApplicationLayoutControl;
+            this.SpinColonistSkill_All.TabIndex = 39;
+            this.SpinColonistSkill_All.ToolTip = "Sets every skill above to this value.";
+            this.SpinColonistSkill_All.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
+            this.SpinColonistSkill_All.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.SpinColonistSkill_All.ToolTipTitle = "Skill: ";
+            this.SpinColonistSkill_All.EditValueChanged += new System.EventHandler(this.SpinColonistSkill_All_EditValueChanged);
+            // SpinColonistSkill_Crafting
+            this.SpinColonistSkill_Crafting.EditValue = new decimal(new int[] {0, 0, 0, 0});
+            this.SpinColonistSkill_Crafting.Location = new System.Drawing.Point(442, 577);
+            this.SpinColonistSkill_Crafting.MenuManager = this.BarManagerMain;
+            this.SpinColonistSkill_Crafting.Name = "SpinColonistSkill_Crafting";
+            this.SpinColonistSkill_Crafting.Properties.Appearance.Options.UseTextOptions = true;
+            this.SpinColonistSkill_Crafting.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.SpinColonistSkill_Crafting.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.SpinColonistSkill_Crafting.Properties.IsFloatValue = false;
+            this.SpinColonistSkill_Crafting.Properties.Mask.EditMask = "N00";
+            this.SpinColonistSkill_Crafting.Properties.MaxValue = new decimal(new int[] {20, 0, 0, 0});
+            this.SpinColonistSkill_Crafting.Size = new System.Drawing.Size(123, 20);
+            this.SpinColonistSkill_Crafting.StyleController = this.MainApplicationLayoutControl;
+            this.SpinColonistSkill_Crafting.TabIndex = 38;
+            this.SpinColonistSkill_Crafting.ToolTip = "Currently 0 to 20 supported.";
+            this.SpinColonistSkill_Crafting.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
+            this.SpinColonistSkill_Crafting.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.SpinColonistSkill_Crafting.ToolTipTitle = "Skill: ";
+            // SpinColonistSkill_Artistic
+            this.SpinColonistSkill_Artistic.EditValue = new decimal(new int[] {0, 0, 0, 0});
+            this.SpinColonistSkill_Artistic.Location = new System.Drawing.Point(313, 577);
+            this.SpinColonistSkill_Artistic.MenuManager = this.BarManagerMain;
+            this.SpinColonistSkill_Artistic.Name = "SpinColonistSkill_Artistic";
+            this.SpinColonistSkill_Artistic.Properties.Appearance.Options.UseTextOptions = true;
+            this.SpinColonistSkill_Artistic.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.SpinColonistSkill_Artistic.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.SpinColonistSkill_Artistic.Properties.IsFloatValue = false;
+            this.SpinColonistSkill_Artistic.Properties.Mask.EditMask = "N00";
+            this.SpinColonistSkill_Artistic.Properties.MaxValue = new decimal(new int[] {20, 0, 0, 0});
+            this.SpinColonistSkill_Artistic.Size = new System.Drawing.Size(125, 20);
+            this.SpinColonistSkill_Artistic.StyleController = this.MainApplicationLayoutControl;
+            this.SpinColonistSkill_Artistic.TabIndex = 37;
+            this.SpinColonistSkill_Artistic.ToolTip = "Currently 0 to 20 supported.";
+            this.SpinColonistSkill_Artistic.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
+            this.SpinColonistSkill_Artistic.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.SpinColonistSkill_Artistic.ToolTipTitle = "Skill: ";
+            // SpinColonistSkill_Medicine
+            this.SpinColonistSkill_Medicine.EditValue = new decimal(new int[] {0, 0, 0, 0});
+            this.SpinColonistSkill_Medicine.Location = new System.Drawing.Point(186, 577);
+            this.SpinColonistSkill_Medicine.MenuManager = this.BarManagerMain;
+            this.SpinColonistSkill_Medicine.Name = "SpinColonistSkill_Medicine";
+            this.SpinColonistSkill_Medicine.Properties.Appearance.Options.UseTextOptions = true;
+            this.SpinColonistSkill_Medicine.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.SpinColonistSkill_Medicine.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.SpinColonistSkill_Medicine.Properties.IsFloatValue = false;
+            this.SpinColonistSkill_Medicine.Properties.Mask.EditMask = "N00";
+            this.SpinColonistSkill_Medicine.Properties.MaxValue = new decimal(new int[] {20, 0, 0, 0});
+            this.SpinColonistSkill_Medicine.Size = new System.Drawing.Size(123, 20);
+            this.SpinColonistSkill_Medicine.StyleController = this.MainApplicationLayoutControl;
+            this.SpinColonistSkill_Medicine.TabIndex = 36;
+            this.SpinColonistSkill_Medicine.ToolTip = "Currently 0 to 20 supported.";
+            this.SpinColonistSkill_Medicine.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
+            this.SpinColonistSkill_Medicine.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.SpinColonistSkill_Medicine.ToolTipTitle = "Skill: ";
+            // SpinColonistSkill_Social
+            this.SpinColonistSkill_Social.EditValue = new decimal(new int[] {0, 0, 0, 0});
+            this.SpinColonistSkill_Social.Location = new System.Drawing.Point(442, 537);
+            this.SpinColonistSkill_Social.MenuManager = this.BarManagerMain;
+            this.SpinColonistSkill_Social.Name = "SpinColonistSkill_Social";
+            this.SpinColonistSkill_Social.Properties.Appearance.Options.UseTextOptions = true;
+            this.SpinColonistSkill_Social.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.SpinColonistSkill_Social.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.SpinColonistSkill_Social.Properties.IsFloatValue = false;
+            this.SpinColonistSkill_Social.Properties.Mask.EditMask = "N00";
+            this.SpinColonistSkill_Social.Properties.MaxValue = new decimal(new int[] {20, 0, 0, 0});
+            this.SpinColonistSkill_Social.Size = new System.Drawing.Size(123, 20);
+            this.SpinColonistSkill_Social.StyleController = this.MainApplicationLayoutControl;
+            this.SpinColonistSkill_Social.TabIndex = 34;
+            this.SpinColonistSkill_Social.ToolTip = "Currently 0 to 20 supported.";
+            this.SpinColonistSkill_Social.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
+            this.SpinColonistSkill_Social.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.SpinColonistSkill_Social.ToolTipTitle = "Skill: ";
+            // SpinColonistSkill_Melee
+            this.SpinColonistSkill_Melee.EditValue = new decimal(new int[] {0, 0, 0, 0});
+            this.SpinColonistSkill_Melee.Location = new System.Drawing.Point(313, 537);
+            this.SpinColonistSkill_Melee.MenuManager = this.BarManagerMain;
+            this.SpinColonistSkill_Melee.Name = "SpinColonistSkill_Melee";
+            this.SpinColonistSkill_Melee.Properties.Appearance.Options.UseTextOptions = true;
+            this.SpinColonistSkill_Melee.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.SpinColonistSkill_Melee.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.SpinColonistSkill_Melee.Properties.IsFloatValue = false;
+            this.SpinColonistSkill_Melee.Properties.Mask.EditMask = "N00";
+            this.SpinColonistSkill_Melee.Properties.MaxValue = new decimal(new int[] {20, 0, 0, 0});
+            this.SpinColonistSkill_Melee.Size = new System.Drawing.Size(125, 20);
+            this.SpinColonistSkill_Melee.StyleController = this.MainApplicationLayoutControl;
+            this.SpinColonistSkill_Melee.TabIndex = 33;
+            this.SpinColonistSkill_Melee.ToolTip = "Currently 0 to 20 supported.";
+            this.SpinColonistSkill_Melee.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
+            this.SpinColonistSkill_Melee.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.SpinColonistSkill_Melee.ToolTipTitle = "Skill: ";
+            // SpinColonistSkill_Cooking
+            this.SpinColonistSkill_Cooking.EditValue = new decimal(new int[] {0, 0, 0, 0});
+            this.SpinColonistSkill_Cooking.Location = new System.Drawing.Point(569, 537);
+            this.SpinColonistSkill_Cooking.MenuManager = this.BarManagerMain;
+            this.SpinColonistSkill_Cooking.Name = "SpinColonistSkill_Cooking";
+            this.SpinColonistSkill_Cooking.Properties.Appearance.Options.UseTextOptions = true;
+            this.SpinColonistSkill_Cooking.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.SpinColonistSkill_Cooking.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.SpinColonistSkill_Cooking.Properties.IsFloatValue = false;
+            this.SpinColonistSkill_Cooking.Properties.Mask.EditMask = "N00";
+            this.SpinColonistSkill_Cooking.Properties.MaxValue = new decimal(new int[] {20, 0, 0, 0});
+            this.SpinColonistSkill_Cooking.Size = new System.Drawing.Size(73, 20);
+            this.SpinColonistSkill_Cooking.StyleController = this.MainApplicationLayoutControl;
+            this.SpinColonistSkill_Cooking.TabIndex = 35;
+            this.SpinColonistSkill_Cooking.ToolTip = "Currently 0 to 20 supported.";
+            this.SpinColonistSkill_Cooking.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
+            this.SpinColonistSkill_Cooking.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.SpinColonistSkill_Cooking.ToolTipTitle = "Skill: ";
+            // SpinColonistSkill_Shooting
+            this.SpinColonistSkill_Shooting.EditValue = new decimal(new int[] {0, 0, 0, 0});
+            this.SpinColonistSkill_Shooting.Location = new System.Drawing.Point(186, 537);
+            this.SpinColonistSkill_Shooting.MenuManager = this.BarManagerMain;
+            this.SpinColonistSkill_Shooting.Name = "SpinColonistSkill_Shooting";
+            this.SpinColonistSkill_Shooting.Properties.Appearance.Options.UseTextOptions = true;
+            this.SpinColonistSkill_Shooting.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.SpinColonistSkill_Shooting.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.SpinColonistSkill_Shooting.Properties.IsFloatValue = false;
+            this.SpinColonistSkill_Shooting.Properties.Mask.EditMask = "N00";
+            this.SpinColonistSkill_Shooting.Properties.MaxValue = new decimal(new int[] {20, 0, 0, 0});
+            this.SpinColonistSkill_Shooting.Size = new System.Drawing.Size(123, 20);
+            this.SpinColonistSkill_Shooting.StyleController = this.MainApplicationLayoutControl;
+            this.SpinColonistSkill_Shooting.TabIndex = 32;
+            this.SpinColonistSkill_Shooting.ToolTip = "Currently 0 to 20 supported.";
+            this.SpinColonistSkill_Shooting.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
+            this.SpinColonistSkill_Shooting.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.SpinColonistSkill_Shooting.ToolTipTitle = "Skill: ";
+            // SpinColonistSkill_Mining
+            this.SpinColonistSkill_Mining.EditValue = new decimal(new int[] {0, 0, 0, 0});
+            this.SpinColonistSkill_Mining.Location = new System.Drawing.Point(569, 497);
+            this.SpinColonistSkill_Mining.MenuManager = this.BarManagerMain;
+            this.SpinColonistSkill_Mining.Name = "SpinColonistSkill_Mining";
+            this.SpinColonistSkill_Mining.Properties.Appearance.Options.UseTextOptions = true;
+            this.SpinColonistSkill_Mining.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.SpinColonistSkill_Mining.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.SpinColonistSkill_Mining.Properties.IsFloatValue = false;
+            this.SpinColonistSkill_Mining.Properties.Mask.EditMask = "N00";
+            this.SpinColonistSkill_Mining.Properties.MaxValue = new decimal(new int[] {20, 0, 0, 0});
+            this.SpinColonistSkill_Mining.Size = new System.Drawing.Size(73, 20);
+            // ButtonSaveColonist
+            this.ButtonSaveColonist.Location = new System.Drawing.Point(589, 652);
+            this.ButtonSaveColonist.Name = "ButtonSaveColonist";
+            this.ButtonSaveColonist.Size = new System.Drawing.Size(56, 22);
+            this.ButtonSaveColonist.StyleController = this.MainApplicationLayoutControl;
+            this.ButtonSaveColonist.TabIndex = 40;
+            this.ButtonSaveColonist.Text = "Save";
+            this.ButtonSaveColonist.ToolTip = "Write the shown details back to the selected colonist";
+            this.ButtonSaveColonist.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
+            this.ButtonSaveColonist.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.ButtonSaveColonist.ToolTipTitle = "Save colonist";
+            this.ButtonSaveColonist.Click += new System.EventHandler(this.ButtonSaveColonist_Click);
+            // ButtonClone
+            this.ButtonClone.Location = new System.Drawing.Point(17, 631);
+            this.ButtonClone.Name = "ButtonClone";
+            this.ButtonClone.Size = new System.Drawing.Size(155, 22);
+            this.ButtonClone.StyleController = this.MainApplicationLayoutControl;
+            this.ButtonClone.TabIndex = 42;
+            this.ButtonClone.Text = "Clone";
+            this.ButtonClone.ToolTip = "Add a copy of the selected colonist, with new IDs";
+            this.ButtonClone.ToolTipController = this.DefaultToolTipControllerMain.DefaultController;
+            this.ButtonClone.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.ButtonClone.ToolTipTitle = "Clone";
+            this.ButtonClone.Click += new System.EventHandler(this.ButtonClone_Click);
+            this.InitializeEditors();
+            this.InitializeEditorsAndLayout();
+            this.InitializeLayoutAndForm();
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Rimifier
 {
     public partial class MainApplication : BaseForm
     {
-        private void InitializeComponentPart4()
+        private void InitializeLayoutAndForm()
         {
             LookUpColonistAdulthoodLayoutControlItem.CustomizationFormText = "Adulthood";
             LookUpColonistAdulthoodLayoutControlItem.Location = new Point(263, 48);
@@ -252,11 +252,11 @@ namespace Rimifier
             AutoScaleDimensions = new SizeF(6f, 13f);
             AutoSizeMode = AutoSizeMode.GrowAndShrink;
             ClientSize = new Size(669, 721);
-            Controls.Add((Control)this.MainApplicationLayoutControl);
-            Controls.Add((Control)this.barDockControlLeft);
-            Controls.Add((Control)this.barDockControlRight);
-            Controls.Add((Control)this.barDockControlBottom);
-            Controls.Add((Control)this.barDockControlTop);
+            Controls.Add(this.MainApplicationLayoutControl);
+            Controls.Add(this.barDockControlLeft);
+            Controls.Add(this.barDockControlRight);
+            Controls.Add(this.barDockControlBottom);
+            Controls.Add(this.barDockControlTop);
             FormBorderStyle = FormBorderStyle.Sizable;
             MinimumSize = new Size(0, 0);
             Name = "MainApplication";
