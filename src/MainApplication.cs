@@ -213,7 +213,6 @@ namespace Rimifier
             xdoc.Load(tSaveFilePath);
 
             XmlNode xnode;
-            Boolean tryResult;
             Int32 resultValue;
 
             switch (resourceTypeOld)
@@ -224,8 +223,7 @@ namespace Rimifier
                     {
                         // If the text is not a whole number within Int32 range, such as "12.5", or
                         // the node is missing, the spin keeps its previous value.
-                        tryResult = Int32.TryParse(xnode.InnerText, out resultValue);
-                        if (tryResult)
+                        if (Int32.TryParse(xnode.InnerText, out resultValue))
                         {
                             this.SpinMoney.Value = resultValue;
                         }
@@ -235,8 +233,7 @@ namespace Rimifier
                     xnode = xdoc.SelectSingleNode("/Map/Resources/Food");
                     if (xnode != null)
                     {
-                        tryResult = Int32.TryParse(xnode.InnerText, out resultValue);
-                        if (tryResult)
+                        if (Int32.TryParse(xnode.InnerText, out resultValue))
                         {
                             this.SpinFood.Value = resultValue;
                         }
@@ -246,8 +243,7 @@ namespace Rimifier
                     xnode = xdoc.SelectSingleNode("/Map/Resources/Metal");
                     if (xnode != null)
                     {
-                        tryResult = Int32.TryParse(xnode.InnerText, out resultValue);
-                        if (tryResult)
+                        if (Int32.TryParse(xnode.InnerText, out resultValue))
                         {
                             this.SpinMetal.Value = resultValue;
                         }
@@ -257,8 +253,7 @@ namespace Rimifier
                     xnode = xdoc.SelectSingleNode("/Map/Resources/Medicine");
                     if (xnode != null)
                     {
-                        tryResult = Int32.TryParse(xnode.InnerText, out resultValue);
-                        if (tryResult)
+                        if (Int32.TryParse(xnode.InnerText, out resultValue))
                         {
                             this.SpinMedicine.Value = resultValue;
                         }
@@ -268,8 +263,7 @@ namespace Rimifier
                     xnode = xdoc.SelectSingleNode("/Map/Resources/Shells");
                     if (xnode != null)
                     {
-                        tryResult = Int32.TryParse(xnode.InnerText, out resultValue);
-                        if (tryResult)
+                        if (Int32.TryParse(xnode.InnerText, out resultValue))
                         {
                             this.SpinShells.Value = resultValue;
                         }
@@ -279,8 +273,7 @@ namespace Rimifier
                     xnode = xdoc.SelectSingleNode("/Map/Resources/Missiles");
                     if (xnode != null)
                     {
-                        tryResult = Int32.TryParse(xnode.InnerText, out resultValue);
-                        if (tryResult)
+                        if (Int32.TryParse(xnode.InnerText, out resultValue))
                         {
                             this.SpinMissiles.Value = resultValue;
                         }
@@ -303,15 +296,13 @@ namespace Rimifier
             xdoc.XmlResolver = null;
             xdoc.Load(tSaveFilePath);
 
-            Boolean tryResult;
             Int32 resultValue;
             XmlNode xnode;
 
             xnode = xdoc.SelectSingleNode("/Map/Resources/Money");
             if (xnode != null)
             {
-                tryResult = Int32.TryParse(xnode.InnerText, out resultValue);
-                if (tryResult)
+                if (Int32.TryParse(xnode.InnerText, out resultValue))
                 {
                     this.SpinMoney.Value = resultValue;
                 }
@@ -320,8 +311,7 @@ namespace Rimifier
             xnode = xdoc.SelectSingleNode("/Map/Resources/Food");
             if (xnode != null)
             {
-                tryResult = Int32.TryParse(xnode.InnerText, out resultValue);
-                if (tryResult)
+                if (Int32.TryParse(xnode.InnerText, out resultValue))
                 {
                     this.SpinFood.Value = resultValue;
                 }
@@ -330,8 +320,7 @@ namespace Rimifier
             xnode = xdoc.SelectSingleNode("/Map/Resources/Metal");
             if (xnode != null)
             {
-                tryResult = Int32.TryParse(xnode.InnerText, out resultValue);
-                if (tryResult)
+                if (Int32.TryParse(xnode.InnerText, out resultValue))
                 {
                     this.SpinMetal.Value = resultValue;
                 }
@@ -340,8 +329,7 @@ namespace Rimifier
             xnode = xdoc.SelectSingleNode("/Map/Resources/Medicine");
             if (xnode != null)
             {
-                tryResult = Int32.TryParse(xnode.InnerText, out resultValue);
-                if (tryResult)
+                if (Int32.TryParse(xnode.InnerText, out resultValue))
                 {
                     this.SpinMedicine.Value = resultValue;
                 }
@@ -350,8 +338,7 @@ namespace Rimifier
             xnode = xdoc.SelectSingleNode("/Map/Resources/Shells");
             if (xnode != null)
             {
-                tryResult = Int32.TryParse(xnode.InnerText, out resultValue);
-                if (tryResult)
+                if (Int32.TryParse(xnode.InnerText, out resultValue))
                 {
                     this.SpinShells.Value = resultValue;
                 }
@@ -360,8 +347,7 @@ namespace Rimifier
             xnode = xdoc.SelectSingleNode("/Map/Resources/Missiles");
             if (xnode != null)
             {
-                tryResult = Int32.TryParse(xnode.InnerText, out resultValue);
-                if (tryResult)
+                if (Int32.TryParse(xnode.InnerText, out resultValue))
                 {
                     this.SpinMissiles.Value = resultValue;
                 }
@@ -523,7 +509,7 @@ namespace Rimifier
                             // throw a FormatException. {0} is the newline. Exactly two Trait
                             // entries are always written, and they replace whatever the list held
                             // before.
-                            String tStr = String.Format("{0}" +
+                            String tTraitListXml = String.Format("{0}" +
                                 "\t\t\t\t\t<Trait Class=\"Trait\"> {0}" +
                                 "\t\t\t\t\t\t<DefName>{{_trait1}}</DefName>{0}" +
                                 "\t\t\t\t\t</Trait>{0}" +
@@ -533,9 +519,9 @@ namespace Rimifier
                             // Both trait combos must hold a value, because calling ToString on a
                             // null EditValue throws. The trait text goes into InnerXml as it
                             // stands, not escaped.
-                            tStr = tStr.Replace("{_trait1}", this.ComboColonistTrait1.EditValue.ToString()).Replace("{_trait2}", this.ComboColonistTrait2.EditValue.ToString());
+                            tTraitListXml = tTraitListXml.Replace("{_trait1}", this.ComboColonistTrait1.EditValue.ToString()).Replace("{_trait2}", this.ComboColonistTrait2.EditValue.ToString());
 
-                            xE.InnerXml = tStr;
+                            xE.InnerXml = tTraitListXml;
                         }
                     }
 
@@ -575,9 +561,9 @@ namespace Rimifier
                             // adding a second one.
                             if (this.LookUpColonistWeapon.EditValue == null)
                             {
-                                XmlAttribute tXA = xdoc.CreateAttribute("IsNull");
-                                tXA.Value = "True";
-                                xE.Attributes.Append(tXA);
+                                XmlAttribute tIsNullAttribute = xdoc.CreateAttribute("IsNull");
+                                tIsNullAttribute.Value = "True";
+                                xE.Attributes.Append(tIsNullAttribute);
 
                                 xE.InnerXml = String.Empty;
                             }
@@ -604,17 +590,17 @@ namespace Rimifier
 
         private String GenerateWeaponsSectionXml(Object weaponIdO)
         {
-            String tW0DefName = weaponIdO.ToString();
+            String tWeaponDefName = weaponIdO.ToString();
             // The weapon ID is the def name followed by six random digits from 100000 to 999998,
             // because the upper bound of Next is exclusive. For example, "Knife" becomes something
             // like "Knife482913".
-            String tW0WeaponId = tW0DefName + RandomHelper.Instance.Next(100000, 999999);
+            String tWeaponId = tWeaponDefName + RandomHelper.Instance.Next(100000, 999999);
 
             String returnXml = String.Empty;
             // The lines use five tabs and CRLF only to sit at the save's indentation. A loaded
             // XmlDocument ignores this whitespace. Health is always written as 100.
-            returnXml += String.Format("\t\t\t\t\t<Def>{0}</Def>\r\n", tW0DefName);
-            returnXml += String.Format("\t\t\t\t\t<ID>{0}</ID>\r\n", tW0WeaponId);
+            returnXml += String.Format("\t\t\t\t\t<Def>{0}</Def>\r\n", tWeaponDefName);
+            returnXml += String.Format("\t\t\t\t\t<ID>{0}</ID>\r\n", tWeaponId);
             returnXml += "\t\t\t\t\t<Health>100</Health>\r\n";
 
             return returnXml;
