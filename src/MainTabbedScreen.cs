@@ -66,11 +66,11 @@ namespace Rimifier
             // The grid is detached first so it does not keep showing the previous list.
             GridZones.DataSource = null;
 
-            var zoneManager = UtilityFunctions.GetMainSaveFileAsList("AllZones");
+            var allZones = UtilityFunctions.GetMainSaveFileAsList("AllZones");
 
-            if (zoneManager != null)
+            if (allZones != null)
             {
-                var allStockZone = zoneManager.Nodes().ToList();
+                var allStockZone = allZones.Nodes().ToList();
 
                 var zlist = new ZoneList();
 
@@ -95,9 +95,7 @@ namespace Rimifier
 
                 foreach (var stockpileItem in allStockZone.Select(x => (XElement)x))
                 {
-                    var rawListOfOneItem = stockpileItem.Nodes();
-
-                    List<XElement> rawListOfOneItemConvertedToXElementList = rawListOfOneItem.Select(x => (XElement)x).ToList();
+                    List<XElement> rawListOfOneItemConvertedToXElementList = stockpileItem.Nodes().Select(x => (XElement)x).ToList();
 
 
                     // Each zone needs exactly one zoneName, zoneColor and settings/priority, or
@@ -246,11 +244,11 @@ namespace Rimifier
                 var mapInfoSaveFile = allSaveFile.SingleOrDefault(where => where.Name == "MapInfo");
                 if (mapInfoSaveFile != null)
                 {
-                    var mapInflElements = mapInfoSaveFile.Nodes().Select(x => (XElement)x).ToList();
+                    var mapInfoElements = mapInfoSaveFile.Nodes().Select(x => (XElement)x).ToList();
 
                     // MapInfo must hold exactly one Name and one Size.
-                    TextMapName.Text = mapInflElements.Single(where => where.Name == "Name").Value;
-                    TextMapSize.Text = mapInflElements.Single(where => where.Name == "Size").Value;
+                    TextMapName.Text = mapInfoElements.Single(where => where.Name == "Name").Value;
+                    TextMapSize.Text = mapInfoElements.Single(where => where.Name == "Size").Value;
                 }
 
                 // The IDs gathered here are what new IDs on save are checked against.
@@ -299,7 +297,7 @@ namespace Rimifier
                 var oldZone =
                     mainSaveFileAsXml.Element("Map").Element("ZoneManager").Element("AllZones")
                             .Elements("Zone")
-                            .Where(fixer => fixer.Element("zoneName").Value == oneZone.Name).Single();
+                            .Where(zone => zone.Element("zoneName").Value == oneZone.Name).Single();
 
                 // The priority is written for every zone, whether it was edited or not.
                 oldZone.Element("settings").Element("priority").Value = oneZone.Priority;
@@ -313,7 +311,7 @@ namespace Rimifier
 
                     var localSittingResource = targetZoneSquare.SittingResource;
 
-                    var targetNewResourceCheck = oldZone.Element("squares").Nodes().Where(fixer => ((XElement)fixer).Value == localSittingResource.Pos)
+                    var targetNewResourceCheck = oldZone.Element("squares").Nodes().Where(square => ((XElement)square).Value == localSittingResource.Pos)
                                                         .SingleOrDefault();
                     if (targetNewResourceCheck != null)
                     {
@@ -374,12 +372,12 @@ namespace Rimifier
             var mc = re.Matches(e.CellValue.ToString());
 
             var red = UtilityFunctions.GetColorValue(mc[0].Value);
-            var blue = UtilityFunctions.GetColorValue(mc[1].Value);
-            var green = UtilityFunctions.GetColorValue(mc[2].Value);
+            var green = UtilityFunctions.GetColorValue(mc[1].Value);
+            var blue = UtilityFunctions.GetColorValue(mc[2].Value);
 
             var alpha = UtilityFunctions.GetColorValue(mc[3].Value);
 
-            e.Appearance.BackColor = Color.FromArgb(alpha, red, blue, green);
+            e.Appearance.BackColor = Color.FromArgb(alpha, red, green, blue);
         }
 
         /// <summary>

@@ -14,8 +14,8 @@ namespace Rimifier.Support
             // Unpacks 0xAARRGGBB into its four bytes, e.g. 0x80FF0000 gives A=128, R=255, G=0,
             // B=0.
             return Color.FromArgb(
-                (byte)((argb & -16777216) >> 0x18),
-                (byte)((argb & 0xff0000) >> 0x10),
+                (byte)((argb & 0xff000000) >> 24),
+                (byte)((argb & 0xff0000) >> 16),
                 (byte)((argb & 0xff00) >> 8),
                 (byte)(argb & 0xff));
         }

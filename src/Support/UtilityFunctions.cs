@@ -165,23 +165,21 @@ namespace Rimifier.Support
         /// </summary>
         public static void OpenDonationLink()
         {
-            const string item01 = "Donate{0}something{1}{0}Not{0}that{0}it{0}is{0}required{0}but{0}if{0}you{0}don{2}t{0}mind{3}{0}" +
-                                  "then{0}I{0}definitely{0}don{2}t{0}either{4}";
-            var item02 = string.Format(item01, "%20", "%2E", "%B4", "%2C", "%21");
+            const string itemNameFormat = "Donate{0}something{1}{0}Not{0}that{0}it{0}is{0}required{0}but{0}if{0}you{0}don{2}t{0}mind{3}{0}" +
+                                          "then{0}I{0}definitely{0}don{2}t{0}either{4}";
+            var itemName = string.Format(itemNameFormat, "%20", "%2E", "%B4", "%2C", "%21");
 
             var urlLink = "https://www.paypal.com/cgi-bin/webscr?cmd=_donations&business={0}&lc={1}&item_name={2}&" +
                             "currency_code={3}&bn=PP%2dDonationsBF";
 
-            var command1 = string.Format(urlLink, "donations@mail.example", "US", item02, "USD");
+            var donationLink = string.Format(urlLink, "donations@mail.example", "US", itemName, "USD");
 
-            var item00 = "";
-            item00 = item00 + command1;
             // Mono's shell execute does not hand a link to the desktop's opener, so there the
             // opener is started by name.
             if (Environment.OSVersion.Platform == PlatformID.Unix)
-                Process.Start("xdg-open", item00);
+                Process.Start("xdg-open", donationLink);
             else
-                Process.Start(item00);
+                Process.Start(donationLink);
         }
 
         /// <summary>
